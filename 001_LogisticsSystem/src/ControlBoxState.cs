@@ -1,0 +1,10 @@
+namespace LogisticsSystem
+{
+    public enum ControlBoxState
+    {
+        Normal,
+        Hover,
+        Pressed,
+        PressedLeave,
+    }
+}

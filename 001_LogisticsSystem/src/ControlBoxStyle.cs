@@ -1,0 +1,10 @@
+namespace LogisticsSystem
+{
+    public enum ControlBoxStyle
+    {
+        None,
+        Minimize,
+        Maximize,
+        Close
+    }
+}

@@ -1,0 +1,11 @@
+namespace LogisticsSystem
+{
+    enum MouseOperate
+    {
+        Move,
+        Down,
+        Up,
+        Leave,
+        Hover
+    }
+}

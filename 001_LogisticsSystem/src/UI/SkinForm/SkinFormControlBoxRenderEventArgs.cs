@@ -1,0 +1,4 @@
+namespace LogisticsSystem.UI.SkinForm
+{
+    public delegate void SkinFormControlBoxRenderEventHandler(object sender, SkinFormControlBoxRenderEventArgs e);
+}
