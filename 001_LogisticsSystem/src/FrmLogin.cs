@@ -160,7 +160,7 @@ namespace LogisticsSystem
          {
              if (pn_Content.Visible)
              {
-                 pic_code.ImageLocation = "http://203.0.113.10:3359/wlzncode.jpg";
+                 pic_code.ImageLocation = Properties.Settings.Default.FileServer + "/wlzncode.jpg";
                  pn_Content.Visible = false;
                  pn_emwCode.Visible = true;
              }

@@ -44,7 +44,7 @@ namespace LogisticsSystem
         /// </summary>
         public static System.Collections.ArrayList areas = new System.Collections.ArrayList();
         public static List<pridetia_type> types;
-        public static List<pridetia_truck_type> truckType;
+        public static List<Model.pridetia_truck_type> truckType;
         public static DataTable dtArea;
         /// <summary>
         /// Section controls are created lazily, at most once each, and kept across switches.
@@ -133,7 +133,7 @@ namespace LogisticsSystem
             // later checks compare against to detect that state.
             if (FrmLogin.member.truename == null || FrmLogin.member.truename == "")
             {
-                this.userpic.ImageLocation = "http://203.0.113.10:3359/userimages/wrz.jpg";
+                this.userpic.ImageLocation = Properties.Settings.Default.FileServer + "/userimages/wrz.jpg";
                 this.lb_username.Text = "未认证";
                 //  用户角色
                 lb_UserGroup.Text = "";
@@ -151,7 +151,7 @@ namespace LogisticsSystem
                 {
                     this.lb_username.Text = FrmLogin.member.company;
                 }
-                this.userpic.ImageLocation = "http://203.0.113.10:3359/userimages/" + FrmLogin.member.mobile + ".jpg";
+                this.userpic.ImageLocation = Properties.Settings.Default.FileServer + "/userimages/" + FrmLogin.member.mobile + ".jpg";
             }
             //后台找货
             this.pic_btn_find.Image = global::LogisticsSystem.Properties.Resources.find_down;
@@ -845,7 +845,7 @@ namespace LogisticsSystem
             // entry, so a failed query after it was added will not be retried.
             if (areas.Count <= 0)
             {
-                pridetia_area area = new pridetia_area();
+                Model.pridetia_area area = new Model.pridetia_area();
                 area.areaid = 0;
                 area.areaname = "--请选择--";
                 areas.Add(area);
@@ -858,7 +858,7 @@ namespace LogisticsSystem
                 MySqlDataReader myreader1 = mycommand.ExecuteReader();
                 while (myreader1.Read())
                 {
-                    pridetia_area area1 = new pridetia_area();
+                    Model.pridetia_area area1 = new Model.pridetia_area();
                     // These are parsed with int.Parse, so a NULL areaid or child in the table
                     // throws here.
                     area1.areaid = int.Parse(myreader1["areaid"].ToString());
@@ -878,7 +878,7 @@ namespace LogisticsSystem
         /// </summary>
         public void changeHeadImage(object sender, EventArgs e)
         {
-            this.userpic.ImageLocation = "http://203.0.113.10:3359/userimages/"+FrmLogin.member.mobile+".jpg";
+            this.userpic.ImageLocation = Properties.Settings.Default.FileServer + "/userimages/"+FrmLogin.member.mobile+".jpg";
         }
         private void userpic_MouseClick(object sender, MouseEventArgs e)
         {
@@ -1543,7 +1543,7 @@ namespace LogisticsSystem
             if (pic > picnum) {
                 pic = 1;
             }
-            pic_left_bottom.ImageLocation = "http://203.0.113.10:3359/Advertisement/2.0new" + pic + ".jpg";
+            pic_left_bottom.ImageLocation = Properties.Settings.Default.FileServer + "/Advertisement/2.0new" + pic + ".jpg";
             if (rb1.Checked)
             {
                 rb2.Checked = true;
@@ -1572,23 +1572,23 @@ namespace LogisticsSystem
         {
             if (rb1.Checked)
             {
-                this.pic_left_bottom.ImageLocation = "http://203.0.113.10:3359/Advertisement/2.0new1.jpg";
+                this.pic_left_bottom.ImageLocation = Properties.Settings.Default.FileServer + "/Advertisement/2.0new1.jpg";
             }
             else
             {
                 if (rb2.Checked)
                 {
-                    this.pic_left_bottom.ImageLocation = "http://203.0.113.10:3359/Advertisement/2.0new2.jpg";
+                    this.pic_left_bottom.ImageLocation = Properties.Settings.Default.FileServer + "/Advertisement/2.0new2.jpg";
                 }
                 else
                 {
                     if (rb3.Checked)
                     {
-                        this.pic_left_bottom.ImageLocation = "http://203.0.113.10:3359/Advertisement/2.0new3.jpg";
+                        this.pic_left_bottom.ImageLocation = Properties.Settings.Default.FileServer + "/Advertisement/2.0new3.jpg";
                     }
                     else
                     {
-                        this.pic_left_bottom.ImageLocation = "http://203.0.113.10:3359/Advertisement/2.0new4.jpg";
+                        this.pic_left_bottom.ImageLocation = Properties.Settings.Default.FileServer + "/Advertisement/2.0new4.jpg";
                     }
                 }
             }
@@ -1598,23 +1598,23 @@ namespace LogisticsSystem
         {
             if (rb1.Checked)
             {
-                this.pic_left_bottom.ImageLocation = "http://203.0.113.10:3359/Advertisement/2.0new1.jpg";
+                this.pic_left_bottom.ImageLocation = Properties.Settings.Default.FileServer + "/Advertisement/2.0new1.jpg";
             }
             else
             {
                 if (rb2.Checked)
                 {
-                    this.pic_left_bottom.ImageLocation = "http://203.0.113.10:3359/Advertisement/2.0new2.jpg";
+                    this.pic_left_bottom.ImageLocation = Properties.Settings.Default.FileServer + "/Advertisement/2.0new2.jpg";
                 }
                 else
                 {
                     if (rb3.Checked)
                     {
-                        this.pic_left_bottom.ImageLocation = "http://203.0.113.10:3359/Advertisement/2.0new3.jpg";
+                        this.pic_left_bottom.ImageLocation = Properties.Settings.Default.FileServer + "/Advertisement/2.0new3.jpg";
                     }
                     else
                     {
-                        this.pic_left_bottom.ImageLocation = "http://203.0.113.10:3359/Advertisement/2.0new4.jpg";
+                        this.pic_left_bottom.ImageLocation = Properties.Settings.Default.FileServer + "/Advertisement/2.0new4.jpg";
                     }
                 }
             }
@@ -1624,23 +1624,23 @@ namespace LogisticsSystem
         {
             if (rb1.Checked)
             {
-                this.pic_left_bottom.ImageLocation = "http://203.0.113.10:3359/Advertisement/2.0new1.jpg";
+                this.pic_left_bottom.ImageLocation = Properties.Settings.Default.FileServer + "/Advertisement/2.0new1.jpg";
             }
             else
             {
                 if (rb2.Checked)
                 {
-                    this.pic_left_bottom.ImageLocation = "http://203.0.113.10:3359/Advertisement/2.0new2.jpg";
+                    this.pic_left_bottom.ImageLocation = Properties.Settings.Default.FileServer + "/Advertisement/2.0new2.jpg";
                 }
                 else
                 {
                     if (rb3.Checked)
                     {
-                        this.pic_left_bottom.ImageLocation = "http://203.0.113.10:3359/Advertisement/2.0new3.jpg";
+                        this.pic_left_bottom.ImageLocation = Properties.Settings.Default.FileServer + "/Advertisement/2.0new3.jpg";
                     }
                     else
                     {
-                        this.pic_left_bottom.ImageLocation = "http://203.0.113.10:3359/Advertisement/2.0new4.jpg";
+                        this.pic_left_bottom.ImageLocation = Properties.Settings.Default.FileServer + "/Advertisement/2.0new4.jpg";
                     }
                 }
             }
@@ -1650,23 +1650,23 @@ namespace LogisticsSystem
         {
             if (rb1.Checked)
             {
-                this.pic_left_bottom.ImageLocation = "http://203.0.113.10:3359/Advertisement/2.0new1.jpg";
+                this.pic_left_bottom.ImageLocation = Properties.Settings.Default.FileServer + "/Advertisement/2.0new1.jpg";
             }
             else
             {
                 if (rb2.Checked)
                 {
-                    this.pic_left_bottom.ImageLocation = "http://203.0.113.10:3359/Advertisement/2.0new2.jpg";
+                    this.pic_left_bottom.ImageLocation = Properties.Settings.Default.FileServer + "/Advertisement/2.0new2.jpg";
                 }
                 else
                 {
                     if (rb3.Checked)
                     {
-                        this.pic_left_bottom.ImageLocation = "http://203.0.113.10:3359/Advertisement/2.0new3.jpg";
+                        this.pic_left_bottom.ImageLocation = Properties.Settings.Default.FileServer + "/Advertisement/2.0new3.jpg";
                     }
                     else
                     {
-                        this.pic_left_bottom.ImageLocation = "http://203.0.113.10:3359/Advertisement/2.0new4.jpg";
+                        this.pic_left_bottom.ImageLocation = Properties.Settings.Default.FileServer + "/Advertisement/2.0new4.jpg";
                     }
                 }
             }

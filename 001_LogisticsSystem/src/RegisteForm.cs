@@ -1,5 +1,4 @@
 using BLL;
-using Common;
 using LogisticsSystem.Common;
 using LogisticsSystem.UI.SkinForm;
 using LogisticsSystem.UserControls;

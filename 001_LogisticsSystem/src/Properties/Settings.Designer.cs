@@ -12,5 +12,13 @@ namespace LogisticsSystem.Properties {
                 return defaultInstance;
             }
         }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:3359")]
+        public string FileServer {
+            get {
+                return ((string)(this["FileServer"]));
+            }
+        }
     }
 }

@@ -132,11 +132,11 @@ namespace LogisticsSystem.UserControls
 			if (list != null && list.Tables[0].Rows.Count > 0)
 			{
 				DataRow dataRow = list.Tables[0].Rows[0];
-				pic_user.ImageLocation = "http://203.0.113.10:3359/userimages/" + dataRow["mobile"] + ".jpg";
+				pic_user.ImageLocation = Properties.Settings.Default.FileServer + "/userimages/" + dataRow["mobile"] + ".jpg";
 				lb_userName.Text = dataRow["shipperName"].ToString();
 				if (dataRow["thumb"] == null || dataRow["thumb"].ToString() == "")
 				{
-					pic_goods.ImageLocation = "http://203.0.113.10:3359/goodsimages/0.jpg";
+					pic_goods.ImageLocation = Properties.Settings.Default.FileServer + "/goodsimages/0.jpg";
 				}
 				else
 				{

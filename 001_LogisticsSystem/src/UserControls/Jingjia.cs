@@ -336,7 +336,7 @@ namespace LogisticsSystem.UserControls
             // has an index 0 for the code below to select.
             if (cb_startPlace.SelectedIndex != 0 && int.TryParse(Convert.ToString(cb_startPlace.SelectedValue), out parentid))
             {
-                DataSet ds = new pridetia_area().GetList2(" where parentid=" + parentid);
+                DataSet ds = new BLL.pridetia_area().GetList2(" where parentid=" + parentid);
                 if (ds != null)
                 {
                     foreach (DataRow rd in ds.Tables[0].Rows)
@@ -371,7 +371,7 @@ namespace LogisticsSystem.UserControls
             int parentid;
             if (cb_endPlace.SelectedIndex != 0 && int.TryParse(Convert.ToString(cb_endPlace.SelectedValue), out parentid))
             {
-                DataSet ds = new pridetia_area().GetList2(" where parentid=" + parentid);
+                DataSet ds = new BLL.pridetia_area().GetList2(" where parentid=" + parentid);
                 if (ds != null)
                 {
                     foreach (DataRow rd in ds.Tables[0].Rows)
@@ -445,7 +445,7 @@ namespace LogisticsSystem.UserControls
             int parentid;
             if (cb_company_place1.SelectedIndex != 0 && int.TryParse(Convert.ToString(cb_company_place1.SelectedValue), out parentid))
             {
-                DataSet ds = new pridetia_area().GetList2(" where parentid=" + parentid);
+                DataSet ds = new BLL.pridetia_area().GetList2(" where parentid=" + parentid);
                 if (ds != null)
                 {
                     foreach (DataRow rd in ds.Tables[0].Rows)

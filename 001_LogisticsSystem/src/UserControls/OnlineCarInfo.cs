@@ -85,7 +85,7 @@ namespace LogisticsSystem.UserControls
                 tb_carDesc.Text = r["introduce"].ToString();
                 // The driver photo is looked up by the contact mobile number, so a truck whose
                 // mobile changes loses its picture.
-                pic_driver.ImageLocation = "http://203.0.113.10:3359/userimages/" + r["mobile"] + ".jpg";
+                pic_driver.ImageLocation = Properties.Settings.Default.FileServer + "/userimages/" + r["mobile"] + ".jpg";
             }
             // Focus goes to the panel so the read-only description box does not start focused.
             this.pn_Confirm1.Focus();

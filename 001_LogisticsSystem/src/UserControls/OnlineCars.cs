@@ -4,7 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Collections;
-using Common;
 using BLL;
 using Model;
 using LogisticsSystem.Properties;
@@ -135,7 +134,7 @@ namespace LogisticsSystem.UserControls
                             // A thumbnail that cannot be loaded is replaced with a fixed default
                             // picture. If that load also throws, the outer catch ends the whole
                             // page load.
-                            pic_1.Load("http://203.0.113.10:3359/carsimages/0.jpg");
+                            pic_1.Load(Properties.Settings.Default.FileServer + "/carsimages/0.jpg");
                         }
                         // An image goes into imageList1 only when one was loaded, but every row
                         // adds a plate to arr. The loop below walks imageList1, so item i pairs

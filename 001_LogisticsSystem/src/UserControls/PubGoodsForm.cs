@@ -526,7 +526,7 @@ namespace LogisticsSystem.UserControls
             // that is the province id itself.
             model.startplace = int.Parse(cb_goods_StartPlace2.SelectedValue.ToString());
             model.endplace = int.Parse(cb_goods_EndPlace2.SelectedValue.ToString());
-            model.thumb = "http://203.0.113.10:3359/goodsimages/0.jpg";
+            model.thumb = Properties.Settings.Default.FileServer + "/goodsimages/0.jpg";
 
             model.StartProvinceId = int.Parse(cb_goods_StartPlace1.SelectedValue.ToString());
             model.StartCityId = int.Parse(cb_goods_StartPlace2.SelectedValue.ToString());

@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using System.ServiceModel;
 using Model;
 using BLL;
-using LogisticsSystem.Forms;
 
 namespace LogisticsSystem.UserControls
 {

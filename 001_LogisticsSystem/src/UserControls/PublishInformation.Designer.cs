@@ -876,7 +876,7 @@ namespace LogisticsSystem.UserControls
             {
                 MessageBox.Show("请输入车辆类型!", "示例公司—物流指南", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
-            else if (!this.IsNumberic(tb_carLoadlimit.Text.Trim()))
+            else if (!IsNumberic(tb_carLoadlimit.Text.Trim()))
             {
                 MessageBox.Show("车辆载重输入不正确！", "示例公司—物流指南", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }

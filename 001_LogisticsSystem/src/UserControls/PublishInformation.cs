@@ -68,11 +68,11 @@ namespace LogisticsSystem.UserControls
             goodmodel.endplace = int.Parse(cb_goods_EndPlace2.SelectedValue.ToString());
             if (ofd_selGoodpic.FileName != null && ofd_selGoodpic.FileName != "")
             {
-                goodmodel.thumb = "http://203.0.113.10:3359/goodsimages/" + FrmLogin.member.mobile + "_" + goodmodel.moduleid + "_" + goodmodel.startplace + "-" + goodmodel.endplace + "_" + goodmodel.goodsName + ".jpg";
+                goodmodel.thumb = Properties.Settings.Default.FileServer + "/goodsimages/" + FrmLogin.member.mobile + "_" + goodmodel.moduleid + "_" + goodmodel.startplace + "-" + goodmodel.endplace + "_" + goodmodel.goodsName + ".jpg";
             }
             else
             {
-                goodmodel.thumb = "http://203.0.113.10:3359/goodsimages/0.jpg";
+                goodmodel.thumb = Properties.Settings.Default.FileServer + "/goodsimages/0.jpg";
             }
             goodmodel.StartProvinceId = int.Parse(cb_goods_StartPlace1.SelectedValue.ToString());
             goodmodel.StartCityId = int.Parse(cb_goods_StartPlace2.SelectedValue.ToString());
@@ -356,11 +356,11 @@ namespace LogisticsSystem.UserControls
             model.userid = int.Parse(FrmLogin.member.userid.ToString());
             if (ofd_selCarphoto.FileName == "")
             {
-                model.thumb = "http://203.0.113.10:3359/carsimages/0.jpg";
+                model.thumb = Properties.Settings.Default.FileServer + "/carsimages/0.jpg";
             }
             else
             {
-                model.thumb ="http://203.0.113.10:3359/carsimages/" + FrmLogin.member.mobile + "_" + model.trucknumber + ".jpg";
+                model.thumb =Properties.Settings.Default.FileServer + "/carsimages/" + FrmLogin.member.mobile + "_" + model.trucknumber + ".jpg";
             }
             model.StartProvinceId = int.Parse(cb_add_startPlace.SelectedValue.ToString());
             model.StartCityId = int.Parse(cb_add_startPlace2.SelectedValue.ToString());

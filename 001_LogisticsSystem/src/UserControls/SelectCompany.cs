@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using BLL;
-using LogisticsSystem.UserControls.ManageCenter;
 
 namespace LogisticsSystem.UserControls
 {

@@ -171,10 +171,10 @@ namespace LogisticsSystem.UserControls {
 
             //读取头像
             if (MainForms.status==1) {
-                pic_user.ImageLocation = "http://203.0.113.10:3359" + "/userimages/" + FrmLogin.member.mobile + ".jpg";
+                pic_user.ImageLocation = Properties.Settings.Default.FileServer + "/userimages/" + FrmLogin.member.mobile + ".jpg";
                 tb_userName.Text = FrmLogin.member.truename;
             } else {
-                pic_user.ImageLocation = "http://203.0.113.10:3359" + "/userimages/" + "wrz.jpg";
+                pic_user.ImageLocation = Properties.Settings.Default.FileServer + "/userimages/" + "wrz.jpg";
             }
 
             lb_loginName.Text = FrmLogin.member.mobile;
@@ -343,7 +343,7 @@ namespace LogisticsSystem.UserControls {
                     try {
                         pic_1.Load(dr["thumb"].ToString());
                     } catch (Exception) {
-                        pic_1.Load("http://203.0.113.10:3359" + "/carsimages/" + "0.jpg");
+                        pic_1.Load(Properties.Settings.Default.FileServer + "/carsimages/" + "0.jpg");
                     }
                    if (pic_1.Image != null) {
                        imageList1.Images.Add(pic_1.Image);
@@ -706,7 +706,7 @@ namespace LogisticsSystem.UserControls {
         /// <param name="sender"></param>
         /// <param name="e"></param>
         public void changeHeadImage(object sender, EventArgs e) {
-            pic_user.ImageLocation = "http://203.0.113.10:3359" + "/userimages/" + FrmLogin.member.mobile+ ".jpg";
+            pic_user.ImageLocation = Properties.Settings.Default.FileServer + "/userimages/" + FrmLogin.member.mobile+ ".jpg";
         }
 
         private void bt_RZ_sel1_Click(object sender, EventArgs e) {
@@ -884,7 +884,7 @@ namespace LogisticsSystem.UserControls {
             record.title = usertype;
             record.type = usertype;
             record.username = tb_RZ_txt1.Text.Trim();
-            string str = "http://203.0.113.10:3359" + "/RZimages/" + FrmLogin.member.mobile;
+            string str = Properties.Settings.Default.FileServer + "/RZimages/" + FrmLogin.member.mobile;
             if (usertype == "车主") {
                 if (ofd_RZ_sel1.FileName == null || ofd_RZ_sel1.FileName == "") {
                     record.thumb1 = "";

@@ -1,0 +1,1 @@
+-- schema: written in [1/6]
