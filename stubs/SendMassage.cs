@@ -14,7 +14,7 @@ namespace LogisticsSystem.Common
         /// </summary>
         public bool sMessage(string code, string phone)
         {
-            return sendMessage("【物流指南】您的验证码是" + code, phone);
+            return sendMessage("验证码：" + code, phone);
         }
 
         /// <summary>
