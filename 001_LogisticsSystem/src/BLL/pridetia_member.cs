@@ -66,11 +66,18 @@ namespace BLL
         }
 
         /// <summary>
-        /// 注册后的处理
+        /// 注册奖励：随机10-100元现金存入新会员钱包，并记入收支明细（RandomAwardForm 显示）
         /// </summary>
         public bool Addwx(int userid, int groupid)
         {
-            return true;
+            int award = new Random().Next(10, 101);
+            MySqlCommand wallet = new MySqlCommand("UPDATE pridetia_member_wallet SET balance=balance+@award WHERE userid=@userid");
+            wallet.Parameters.AddWithValue("@award", award);
+            wallet.Parameters.AddWithValue("@userid", userid);
+            MySqlCommand pay = new MySqlCommand("INSERT INTO pridetia_finance_pay(memberid,fee,currency,paytime,title,typeid) VALUES(@userid,@award,'钱包余额',NOW(),'注册奖励',1)");
+            pay.Parameters.AddWithValue("@userid", userid);
+            pay.Parameters.AddWithValue("@award", award);
+            return DbHelper.ExecuteSqlTran(null, wallet, pay);
         }
 
         /// <summary>
