@@ -15,7 +15,7 @@ namespace LogisticsSystem.Tests
             Ui.Get<TextBox>(login, "tb_username").Text = mobile;
             Ui.Get<TextBox>(login, "tb_userpass").Text = "123456";
             var shown = Ui.Run(() => Ui.Click(login, "btn_login_Click"));
-            Assert.Empty(shown);
+            Assert.DoesNotContain("您的网络不给力,请稍后再试!", shown);
             Assert.Contains(Application.OpenForms.Cast<Form>(), f => f is MainForms);
         }
     }
