@@ -263,7 +263,7 @@ CREATE TABLE pridetia_truck_type (
   PRIMARY KEY (itemId)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
--- 车长（typeId -> pridetia_truck_type.itemId；列序 itemId, size 供界面按位置读取）
+-- 车长（typeId -> pridetia_truck_type.itemId；列序 itemId, size 供界面按位置读取；size 只存米数，界面自己加“米”）
 CREATE TABLE pridetia_truck_size (
   itemId INT NOT NULL AUTO_INCREMENT,
   size VARCHAR(20) NOT NULL,
@@ -560,10 +560,10 @@ INSERT INTO pridetia_area (areaid, areaname, parentid, arrparentid, child, arrch
 INSERT INTO pridetia_truck_type (itemId, type) VALUES (1, '厢式车'), (2, '平板车'), (3, '高栏车'), (4, '冷藏车');
 
 INSERT INTO pridetia_truck_size (itemId, size, typeId) VALUES
-  (1, '4.2米', 1), (2, '6.8米', 1), (3, '9.6米', 1),
-  (4, '9.6米', 2), (5, '13米', 2),
-  (6, '6.8米', 3), (7, '9.6米', 3),
-  (8, '4.2米', 4), (9, '7.6米', 4);
+  (1, '4.2', 1), (2, '6.8', 1), (3, '9.6', 1),
+  (4, '9.6', 2), (5, '13', 2),
+  (6, '6.8', 3), (7, '9.6', 3),
+  (8, '4.2', 4), (9, '7.6', 4);
 
 INSERT INTO pridetia_safe_type (itemid, codedesc, extno, safesm) VALUES
   (1, '基本险', 'YDL002', 0.1),

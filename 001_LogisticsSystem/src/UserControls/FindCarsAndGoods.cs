@@ -28,7 +28,7 @@ namespace LogisticsSystem.UserControls
         static string find = "goods";
         /// <summary>
         /// dtResult is rebuilt by each query and prepended to by the timer. The grid is always
-        /// bound to this one instance.
+        /// bound to this one instance; each query unbinds it first so the grid takes the new columns.
         /// </summary>
         DataTable dtResult = new DataTable();
         MySqlConnection mycon = new MySqlConnection(PubConstant.ConnectionString);
@@ -381,6 +381,7 @@ namespace LogisticsSystem.UserControls
                 }
             }
 
+            dgv_cars_googs.DataSource = null;
             dgv_cars_googs.DataSource = dtResult;
             dgv_cars_googs.Columns[0].Visible = false;
             dgv_cars_googs.CurrentCell = null;
@@ -570,6 +571,7 @@ namespace LogisticsSystem.UserControls
                     this.dtResult.Rows.Add(drnew);
                 }
             }
+            dgv_cars_googs.DataSource = null;
             dgv_cars_googs.DataSource = dtResult;
             dgv_cars_googs.Columns[0].Visible = false;
         }

@@ -54,6 +54,7 @@ namespace LogisticsSystem.UserControls
             }
             // setPlace and selectModel must run first, because getGoodsSql reads SelectedValue and
             // SelectedIndex from those combo boxes.
+            index = 1;//当前页面 竞价货源, so the paging arrows work on this first list
             selectGoods(getGoodsSql());//初始化全部有效边对价货源
         }
         #endregion

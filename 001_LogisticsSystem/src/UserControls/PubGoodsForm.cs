@@ -21,7 +21,7 @@ namespace LogisticsSystem.UserControls
         /// <summary>
         /// The province, city and district values must be set in this order. Setting a province
         /// rebuilds the city list, and setting a city rebuilds the district list, so a child id set
-        /// before its parent would be wiped out by that rebuild.
+        /// before its parent would be wiped out by that rebuild. The lists hold the ids as text.
         /// </summary>
         public PubGoodsForm(int spid, int scid, int sdid, int epid, int ecid, int edid)
         {
@@ -35,12 +35,12 @@ namespace LogisticsSystem.UserControls
             this.cb_zl_tj.SelectedIndex = 0;
             tb_fhrName.Text = FrmLogin.member.truename;
             tb_fhrPhone.Text = FrmLogin.member.mobile;
-            cb_goods_StartPlace1.SelectedValue=spid;
-            cb_goods_StartPlace2.SelectedValue = scid;
-            cb_goods_StartPlace3.SelectedValue = sdid;
-            cb_goods_EndPlace1.SelectedValue = epid;
-            cb_goods_EndPlace2.SelectedValue = ecid;
-            cb_goods_EndPlace3.SelectedValue = edid;
+            cb_goods_StartPlace1.SelectedValue=spid.ToString();
+            cb_goods_StartPlace2.SelectedValue = scid.ToString();
+            cb_goods_StartPlace3.SelectedValue = sdid.ToString();
+            cb_goods_EndPlace1.SelectedValue = epid.ToString();
+            cb_goods_EndPlace2.SelectedValue = ecid.ToString();
+            cb_goods_EndPlace3.SelectedValue = edid.ToString();
         }
 
         private void pic_pubGoods_MouseEnter(object sender, EventArgs e)
