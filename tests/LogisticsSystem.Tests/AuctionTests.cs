@@ -21,10 +21,10 @@ namespace LogisticsSystem.Tests
             return MainForms.jj;
         }
 
-        static void Bid(int goods, int shipper, int bidder, float price, int active = 0)
+        static void Bid(int goods, int shipper, int bidder, float price, int truck = 0, int active = 0)
         {
             Assert.True(new BLL.pridetia_auctiontem().Add(new Model.pridetia_auctiontem
-                { ShipmentId = goods, FromUserId = shipper, ToUserId = bidder, Price = price, CreatedTime = DateTime.Now }));
+                { ShipmentId = goods, FromUserId = shipper, ToUserId = bidder, TruckId = truck, Price = price, CreatedTime = DateTime.Now }));
             if (active == 1)
                 Db.Scalar("UPDATE pridetia_auctiontem SET Active=1 WHERE ShipmentId=@g AND ToUserId=@u", new MySqlParameter("@g", goods), new MySqlParameter("@u", bidder));
         }
@@ -92,8 +92,7 @@ namespace LogisticsSystem.Tests
             int a = Login(5), b = Login(5);
             int truck = Truck(b, Plate());
             Bid(id, shipper, a, 2600);
-            Assert.True(new BLL.pridetia_auctiontem().Add(new Model.pridetia_auctiontem { ShipmentId = id, FromUserId = shipper, ToUserId = b, TruckId = truck, Price = 2400, CreatedTime = DateTime.Now }));
-            Login(8);
+            Bid(id, shipper, b, 2400, truck);
             FrmLogin.member = new BLL.pridetia_member().GetModelByPhone(Mobile(shipper));
             var page = Auctions();
             Ui.Run(() => Ui.Click(page, "bt_MyJJGoods_Click"));
@@ -125,7 +124,7 @@ namespace LogisticsSystem.Tests
             int open = Goods(shipper, "钢材", 10m, 1), won = Goods(shipper, "水泥", 10m, 1);
             int driver = Login(5);
             Bid(open, shipper, driver, 2500);
-            Bid(won, shipper, driver, 2300, 1);
+            Bid(won, shipper, driver, 2300, 0, 1);
             var page = Auctions();
             Ui.Run(() => Ui.Click(page, "bt_MyCJgoods_Click"));
             var grid = Ui.Get<DataGridView>(page, "dgv_myJJgoods");
