@@ -987,21 +987,21 @@ namespace LogisticsSystem.UserControls {
                 byte[] fileBytes = new byte[myStream.Length];
                 myStream.Read(fileBytes, 0, fileBytes.Length);
                 path = "/RZimages/" + FrmLogin.member.mobile + str2 + ".jpg";
-                service1.UpdateFile(fileBytes, path);
+                isok = service1.UpdateFile(fileBytes, path) || isok;
             }
             if (ofd_RZ_sel3.FileName != null && ofd_RZ_sel3.FileName != "") {
                 Stream myStream = ofd_RZ_sel3.OpenFile();
                 byte[] fileBytes = new byte[myStream.Length];
                 myStream.Read(fileBytes, 0, fileBytes.Length);
                 path = "/RZimages/" + FrmLogin.member.mobile + str3 + ".jpg";
-                service1.UpdateFile(fileBytes, path);
+                isok = service1.UpdateFile(fileBytes, path) || isok;
             }
             if (ofd_RZ_sel4.FileName != null && ofd_RZ_sel4.FileName != "") {
                 Stream myStream = ofd_RZ_sel4.OpenFile();
                 byte[] fileBytes = new byte[myStream.Length];
                 myStream.Read(fileBytes, 0, fileBytes.Length);
                 path = "/RZimages/" + FrmLogin.member.mobile + str4 + ".jpg";
-                service1.UpdateFile(fileBytes, path);
+                isok = service1.UpdateFile(fileBytes, path) || isok;
             }
 
             if (isok) {
