@@ -151,9 +151,8 @@ namespace LogisticsSystem.Tests
             MainForms.urlstr = Q("SELECT RechargeUrl FROM pridetia_setting WHERE id=1");   // as GetUser gives it
             var form = Shown(new RechargeForm());
 
-            Exception thrown = Record.Exception(() => Ui.Click(form, "btn_Confirm_Click"));
+            Record.Exception(() => Ui.Click(form, "btn_Confirm_Click"));   // Process.Start of the page; with no URL opener Mono throws Win32Exception
 
-            Console.WriteLine("RechargeForm: " + (thrown == null ? "no exception" : thrown.InnerException.GetType() + ": " + thrown.InnerException.Message));
             Assert.Equal("10.00", Q("SELECT FORMAT(balance, 2) FROM pridetia_member_wallet WHERE userid=" + userid));
         }
 
