@@ -395,6 +395,7 @@ namespace LogisticsSystem
             this.pic_left_bottom.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             this.pic_left_bottom.TabIndex = 0;
             this.pic_left_bottom.TabStop = false;
+            this.pic_left_bottom.WaitOnLoad = true;
             // 
             // label19
             // 
