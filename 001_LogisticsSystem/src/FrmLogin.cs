@@ -153,7 +153,8 @@ namespace LogisticsSystem
 
          private void FrmLogin1_FormClosing(object sender, FormClosingEventArgs e)
          {
-             System.Windows.Forms.Application.Exit();
+             if (e.CloseReason != CloseReason.ApplicationExitCall)
+                 System.Windows.Forms.Application.Exit();
          }
 
          private void pic_ewmCode_MouseClick(object sender, MouseEventArgs e)

@@ -226,7 +226,8 @@ namespace LogisticsSystem
         /// </summary>
         private void MainForms_FormClosing(object sender, FormClosingEventArgs e)
         {
-            Application.Exit();
+            if (e.CloseReason != CloseReason.ApplicationExitCall)
+                Application.Exit();
         }
 
         /// <summary>

@@ -120,7 +120,8 @@ namespace LogisticsSystem
 
 		private void RegisteForm_FormClosing(object sender, FormClosingEventArgs e)
 		{
-			Application.Exit();
+			if (e.CloseReason != CloseReason.ApplicationExitCall)
+				Application.Exit();
 		}
 
 		private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
