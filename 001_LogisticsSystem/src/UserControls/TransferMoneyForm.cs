@@ -138,7 +138,8 @@ namespace LogisticsSystem.UserControls
             inpay.Fee = decimal.Parse(tb_tranMoney.Text);
             inpay.MemberId = tranuserid;
             inpay.Currency = outpay.Currency;                   /*币种*/
-            inpay.Title = "来自*" + FrmLogin.member.truename.Substring(1, FrmLogin.member.truename.Length - 1) + "的转账收入";
+            string truename = FrmLogin.member.truename ?? "";                              //未认证的转出方没有姓名
+            inpay.Title = "来自*" + truename.Substring(Math.Min(1, truename.Length)) + "的转账收入";
 
             inpay.typeid = 1;                                   /*1是收入*/
             if (inpay.Fee > 0)
