@@ -19,8 +19,10 @@ namespace LogisticsSystem.UserControls
         public static void SetControlEnabled(Control c, bool enabled)
 		{
 			//disable=0x08000000
+			try {
 			if(enabled) SetWindowLong( c.Handle, GWL_STYLE, ~WS_DISABLED & GetWindowLong(c.Handle, GWL_STYLE)); 
 			else SetWindowLong(c.Handle, GWL_STYLE, WS_DISABLED + GetWindowLong(c.Handle, GWL_STYLE));
+			} catch (DllNotFoundException) { c.Enabled = enabled; } // 无 user32.dll（Mono）
 		}
         public const int WS_DISABLED=0x08000000; 
         private System.ComponentModel.IContainer components;
