@@ -11,8 +11,8 @@ namespace LogisticsSystem.Tests
     public class PublishTests
     {
         /// <summary>
-        /// Logs a fresh member of the group in as FrmLogin does and shows the main window (its Load fills the
-        /// shared area and type lists); the publish page is then opened through the 发布 icon.
+        /// Logs a fresh verified member of the group in as FrmLogin does and shows the main window: its Load fills
+        /// the shared area and type lists, and the message boxes it opens (an empty goods list) are answered at once.
         /// </summary>
         internal static MainForms Login(int groupid, out int userid)
         {
@@ -26,6 +26,7 @@ namespace LogisticsSystem.Tests
             return main;
         }
 
+        /// <summary>Opens the publish page through the 发布 icon, as a fresh page.</summary>
         static PublishInformation OpenPublish(MainForms main)
         {
             MainForms.pub = null;
