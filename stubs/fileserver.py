@@ -18,8 +18,6 @@ SOAP = "http://schemas.xmlsoap.org/soap/envelope/"
 
 
 class Handler(SimpleHTTPRequestHandler):
-    protocol_version = "HTTP/1.1"
-
     def translate_path(self, path):
         for folder in (UPLOADS, FILES):
             self.directory = folder
