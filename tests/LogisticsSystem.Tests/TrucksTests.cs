@@ -29,7 +29,7 @@ namespace LogisticsSystem.Tests
             plate1 = "京" + key + "1";
             plate2 = "京" + key + "2";
             foreach (string plate in new[] { plate1, plate2 })
-                Db.Scalar("INSERT INTO pridetia_truck_info(typeid, sizeid, loadlimit, trucknumber, title, userid, StartProvinceId, StartCityId, thumb, adddate, addtime, introduce) VALUES(1, 2, 8, @t, '解放', @u, 3, 31, 'http://127.0.0.1:3359/carsimages/0.jpg', NOW(), NOW(), '厢式货车')",
+                Db.Scalar("INSERT INTO pridetia_truck_info(typeid, sizeid, loadlimit, trucknumber, title, userid, StartProvinceId, StartCityId, thumb, adddate, addtime, introduce) VALUES(1, 2, 8, @t, '解放', @u, 2, 21, 'http://127.0.0.1:3359/carsimages/0.jpg', NOW(), NOW(), '厢式货车')",
                     new MySqlParameter("@t", plate), new MySqlParameter("@u", owner));
             return key;
         }
@@ -88,7 +88,7 @@ namespace LogisticsSystem.Tests
             foreach (string name in names)
             {
                 int company = MemberBllTests.Register(0);
-                Db.Scalar("UPDATE pridetia_member SET groupid=6, truename='钱经理', company=@c, areapid=3, areacid=31 WHERE userid=@u", new MySqlParameter("@u", company), new MySqlParameter("@c", name));
+                Db.Scalar("UPDATE pridetia_member SET groupid=6, truename='钱经理', company=@c, areapid=2, areacid=21 WHERE userid=@u", new MySqlParameter("@u", company), new MySqlParameter("@c", name));
                 Db.Scalar("INSERT INTO pridetia_company(userid, company) VALUES(@u, @c)", new MySqlParameter("@u", company), new MySqlParameter("@c", name));
             }
             MainForms.sc = null;
@@ -96,7 +96,7 @@ namespace LogisticsSystem.Tests
             SelectCompany.pagenum = 0;
             Ui.Run(() => Ui.Click(main, "pic_btn_oa_MouseClick"));
             var sc = MainForms.sc;
-            Ui.Get<ComboBox>(sc, "cb_company_place1").SelectedIndex = 3;
+            Ui.Get<ComboBox>(sc, "cb_company_place1").SelectedIndex = 2;
             Ui.Get<ComboBox>(sc, "cb_company_place2").SelectedIndex = 1;
             Assert.Empty(Ui.Run(() => Ui.Click(sc, "pic_search_MouseClick")));
 
