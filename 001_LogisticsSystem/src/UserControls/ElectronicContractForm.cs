@@ -19,8 +19,10 @@ namespace LogisticsSystem.UserControls
         public static void SetControlEnabled(Control c, bool enabled)
 		{
 			//disable=0x08000000
+			try {
 			if(enabled) SetWindowLong( c.Handle, GWL_STYLE, ~WS_DISABLED & GetWindowLong(c.Handle, GWL_STYLE)); 
 			else SetWindowLong(c.Handle, GWL_STYLE, WS_DISABLED + GetWindowLong(c.Handle, GWL_STYLE));
+			} catch (DllNotFoundException) { c.Enabled = enabled; } // 无 user32.dll（Mono）
 		}
         public const int WS_DISABLED=0x08000000; 
         private System.ComponentModel.IContainer components;
@@ -215,11 +217,6 @@ namespace LogisticsSystem.UserControls
                 {
                     btn_payPrice_truck.Enabled = true;
                     btn_payPrice_truck.Visible = true;
-                }
-                if (shipping.Active == 1 && shipping.ShipperUserId == UserId && shipping.IsPriceBackShipment == 0 && lb_bz_price.Text != "" && float.Parse(lb_bz_price.Text) > 0)
-                {
-                    btn_BackPrice.Enabled = true;
-                    btn_BackPrice.Visible = true;
                 }
                 if (shipping.Active == 1 && shipping.ConsingneeUserId == UserId && shipping.IsPriceBackTruck == 0 && lb_bz_price.Text != "" && float.Parse(lb_bz_price.Text) > 0)
                 {
@@ -495,22 +492,16 @@ namespace LogisticsSystem.UserControls
         {
             bool isOk = false;
             float bzPrice = float.Parse(lb_bz_price.Text);
-            isOk = new BLL.pridetia_shipping().backBzPriceALL(bzPrice, shipping.ConsingneeUserId, shipping.ShipperUserId, shipping.OrderId,mycon);
+            // 保证金（订单的 TruckPrice）只由承运方缴纳，只退给承运方
+            isOk = new BLL.pridetia_shipping().backBzPriceOne(bzPrice, shipping.ConsingneeUserId, shipping.OrderId, "车主", mycon);
             Model.pridetia_finance_pay consumeT = new Model.pridetia_finance_pay();
-            Model.pridetia_finance_pay consumeS = new Model.pridetia_finance_pay();
             consumeT.Fee = decimal.Parse(lb_bz_price.Text);
             consumeT.MemberId = shipping.ConsingneeUserId;
             consumeT.Currency = "钱包余额";
             consumeT.Itemid = shipping.OrderId;
             consumeT.Title = "退还保证金";
             consumeT.typeid = 1;
-            consumeS.Fee = consumeT.Fee;
-            consumeS.MemberId = shipping.ShipperUserId;
-            consumeS.Currency = consumeT.Currency;
-            consumeS.Itemid = consumeT.Itemid;
-            consumeS.Title = consumeT.Title;
-            consumeS.typeid = 1;
-            if (!new BLL.pridetia_finance_pay().Add(consumeT,mycon) || !new BLL.pridetia_finance_pay().Add(consumeS,mycon))
+            if (!new BLL.pridetia_finance_pay().Add(consumeT,mycon))
             {
                 MessageBox.Show("【退还保证金】记录失败！", "远帆软件—物流指南", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
