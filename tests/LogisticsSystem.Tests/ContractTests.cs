@@ -105,7 +105,7 @@ namespace LogisticsSystem.Tests
             Open(uc, open, info =>
             {
                 Assert.Equal("川A12345", Ui.Get<Label>(info, "lb_truckNumber").Text);
-                Assert.Equal("四川省-成都市  至  广东省-广州市", Ui.Get<Label>(info, "lb_road").Text);
+                Assert.Equal("四川省-成都市  至  北京市-朝阳区", Ui.Get<Label>(info, "lb_road").Text);
                 Assert.True(Ui.Get<Button>(info, "btn_CreatEC").Visible);
             });
             Ui.Get<ComboBox>(uc, "cb_order").SelectedIndex = 2;

@@ -95,16 +95,9 @@ namespace LogisticsSystem.Tests
             Assert.False(bll.backBzPriceOne(100f, carrier, one.OrderId, "车主", Closed()));
             Assert.Equal("100.00/0.00/0.00", Sums(carrier));
             Assert.Equal("0.00/0.00/100.00", Sums(shipper));
-            Assert.False(bll.backBzPriceALL(100f, carrier, shipper, one.OrderId, Closed()));
-            Assert.Equal("0.00/0.00/100.00", Sums(shipper));
-
-            int shipper2 = Wallet(0m, 0m, 100m), carrier2 = Wallet(0m, 0m, 100m);
-            var all = Contract(shipper2, carrier2);
-            Assert.True(bll.backBzPriceALL(100f, carrier2, shipper2, all.OrderId, Closed()));
-            Assert.False(bll.backBzPriceALL(100f, carrier2, shipper2, all.OrderId, Closed()));
-            Assert.Equal("100.00/0.00/0.00", Sums(shipper2));
-            Assert.Equal("100.00/0.00/0.00", Sums(carrier2));
-            var m = bll.GetModelByOrderID(all.OrderId, Closed());
+            Assert.True(bll.backBzPriceOne(100f, shipper, one.OrderId, "货主", Closed()));
+            Assert.Equal("100.00/0.00/0.00", Sums(shipper));
+            var m = bll.GetModelByOrderID(one.OrderId, Closed());
             Assert.True(m.IsPriceBackTruck == 1 && m.IsPriceBackShipment == 1);
         }
     }

@@ -69,17 +69,6 @@ namespace BLL
         }
 
         /// <summary>
-        /// 合同取消：双方保证金退回余额（一个事务；收支记录由调用方写）
-        /// </summary>
-        public bool backBzPriceALL(float bzPrice, int consigneeUserId, int shipperUserId, int OrderId, MySqlConnection conn)
-        {
-            return DbHelper.ExecuteSqlTran(conn,
-                Cmd("UPDATE pridetia_shipping SET IsPriceBackTruck=1,IsPriceBackShipment=1 WHERE OrderId=@OrderId AND IsPriceBackTruck=0 AND IsPriceBackShipment=0", "@OrderId", OrderId),
-                Cmd("UPDATE pridetia_member_wallet SET guaranteeAmount=guaranteeAmount-@price,balance=balance+@price WHERE userid=@userid", "@price", bzPrice, "@userid", consigneeUserId),
-                Cmd("UPDATE pridetia_member_wallet SET guaranteeAmount=guaranteeAmount-@price,balance=balance+@price WHERE userid=@userid", "@price", bzPrice, "@userid", shipperUserId));
-        }
-
-        /// <summary>
         /// 一方退还保证金，userTake 为"车主"（承运方）或"货主"（发货方）
         /// </summary>
         public bool backBzPriceOne(float bzPrice, int userid, int OrderId, string userTake, MySqlConnection conn)
