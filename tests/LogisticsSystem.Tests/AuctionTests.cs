@@ -77,10 +77,11 @@ namespace LogisticsSystem.Tests
             Ui.Get<ComboBox>(page, "cb_startPlace").SelectedValue = "1";
             Ui.Get<ComboBox>(page, "cb_startPlace2").SelectedValue = "11";
             Ui.Run(() => Ui.Click(page, "pic_search_MouseClick"));
-            var desc = Column(grid, "货源描述").Take(2).ToArray();
-            Assert.Contains(desc, d => d.EndsWith("】水泥,  整车,  整车急发"));
-            Assert.Contains(desc, d => d.Contains("钢材"));
-            Assert.Equal("四川省-成都市  至  四川省-绵阳市", grid.Rows[0].Cells["路线"].Value);
+            var rows = grid.Rows.Cast<DataGridViewRow>().Where(r => r.Cells["货源描述"].Value.ToString().EndsWith("】水泥,  整车,  整车急发")
+                || r.Cells["货源描述"].Value.ToString().EndsWith("】钢材,  整车,  整车急发")).ToList();
+            Assert.Equal(2, rows.Count);
+            Assert.Equal("四川省-成都市  至  四川省-绵阳市", rows[0].Cells["路线"].Value);
+            Assert.DoesNotContain(Column(grid, "货源描述"), d => d.Contains("木材"));
             Assert.Equal(new[] { "当前已是第一页!" }, Ui.Run(() => Ui.Click(page, "pic_up_MouseClick")));
         }
 

@@ -12,10 +12,7 @@ namespace LogisticsSystem.Tests
         /// <summary>A registered member (pay password = login password, as registration sets it), logged in.</summary>
         static Model.pridetia_member Login(float balance, string name)
         {
-            int userid = MemberBllTests.Register(balance);
-            Db.Scalar("UPDATE pridetia_member SET payword=password, truename=@n WHERE userid=@u", new MySqlParameter("@n", name), new MySqlParameter("@u", userid));
-            string mobile = Db.Scalar("SELECT mobile FROM pridetia_member WHERE userid=" + userid).ToString();
-            return FrmLogin.member = new BLL.pridetia_member().GetModelByPhone(mobile);
+            return MemberBllTests.LogIn(5, balance, name);
         }
 
         static void As(Model.pridetia_member m) { FrmLogin.member = m; }

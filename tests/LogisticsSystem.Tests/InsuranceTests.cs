@@ -12,11 +12,7 @@ namespace LogisticsSystem.Tests
         /// <summary>Logs a fresh member in (FrmLogin.member; pay password = password, as at registration) and returns the userid.</summary>
         internal static int LogIn(float balance, string truename = "张三")
         {
-            int userid = MemberBllTests.Register(balance);
-            Db.Scalar("UPDATE pridetia_member SET truename=@t, payword=password WHERE userid=@u", new MySqlParameter("@t", truename), new MySqlParameter("@u", userid));
-            string mobile = Db.Scalar("SELECT mobile FROM pridetia_member WHERE userid=" + userid).ToString();
-            FrmLogin.member = new BLL.pridetia_member().GetModelByPhone(mobile);
-            return userid;
+            return (int)MemberBllTests.LogIn(5, balance, truename).userid;
         }
 
         /// <summary>The insurance page in a shown window, as MainForms hosts it in pn_otherForm (kept open: the page listens to static signals).</summary>

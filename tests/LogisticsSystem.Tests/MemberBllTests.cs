@@ -13,6 +13,7 @@ namespace LogisticsSystem.Tests
             var m = new Model.pridetia_member();
             m.mobile = "139" + new Random(Guid.NewGuid().GetHashCode()).Next(10000000, 99999999);
             m.password = "e10adc3949ba59abbe56e057f20f883e";
+            m.payword = m.password;   // registration sets the first pay password to the login password
             m.online = 0;
             m.groupid = new BLL.pridetia_member_group().GetModel2("车主").groupid;
             m.regtime = DateTime.Now.ToString();
@@ -23,6 +24,16 @@ namespace LogisticsSystem.Tests
             wallet.balance = balance;
             Assert.True(new BLL.pridetia_member_wallet().Add(wallet));
             return wallet.userid;
+        }
+
+        /// <summary>A registered member of the group with a name, logged in as FrmLogin does (FrmLogin.member).</summary>
+        internal static Model.pridetia_member LogIn(int groupid, float balance, string truename = "张三")
+        {
+            int userid = Register(balance);
+            Db.Scalar("UPDATE pridetia_member SET groupid=@g, truename=@t WHERE userid=@u",
+                new MySqlParameter("@g", groupid), new MySqlParameter("@t", truename), new MySqlParameter("@u", userid));
+            string mobile = Db.Scalar("SELECT mobile FROM pridetia_member WHERE userid=@u", new MySqlParameter("@u", userid)).ToString();
+            return FrmLogin.member = new BLL.pridetia_member().GetModelByPhone(mobile);
         }
 
         [Fact]

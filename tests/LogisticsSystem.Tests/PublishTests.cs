@@ -16,12 +16,8 @@ namespace LogisticsSystem.Tests
         /// </summary>
         internal static MainForms Login(int groupid, out int userid)
         {
-            userid = MemberBllTests.Register(1000);
-            Db.Scalar("UPDATE pridetia_member SET groupid=@g, truename='张三' WHERE userid=@u", new MySqlParameter("@g", groupid), new MySqlParameter("@u", userid));
-            string mobile = Db.Scalar("SELECT mobile FROM pridetia_member WHERE userid=" + userid).ToString();
-            var conn = new MySqlConnection(PubConstant.ConnectionString);
-            FrmLogin.member = new BLL.pridetia_member().GetModelByPhone(mobile, conn);
-            var main = new MainForms("", conn);
+            userid = (int)MemberBllTests.LogIn(groupid, 1000).userid;
+            var main = new MainForms("", new MySqlConnection(PubConstant.ConnectionString));
             Ui.Run(() => main.Show());
             return main;
         }

@@ -16,11 +16,7 @@ namespace LogisticsSystem.Tests
         /// <summary>A verified member of the group logged in (FrmLogin.member set); returns the userid.</summary>
         internal static int Login(int groupid, float balance = 0)
         {
-            int userid = MemberBllTests.Register(balance);
-            Db.Scalar("UPDATE pridetia_member SET groupid=@g, truename='张三', payword=password WHERE userid=@u",
-                new MySqlParameter("@g", groupid), new MySqlParameter("@u", userid));
-            FrmLogin.member = new BLL.pridetia_member().GetModelByPhone(Mobile(userid));
-            return userid;
+            return (int)MemberBllTests.LogIn(groupid, balance).userid;
         }
 
         internal static string Mobile(int userid)

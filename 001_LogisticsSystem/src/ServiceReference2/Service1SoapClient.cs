@@ -83,8 +83,16 @@ namespace LogisticsSystem.ServiceReference2 {
             inValue.Body = new UpdateFileRequestBody();
             inValue.Body.fileBytes = fileBytes;
             inValue.Body.path = path;
-            UpdateFileResponse retVal = ((Service1Soap)(this)).UpdateFile(inValue);
-            return retVal.Body.UpdateFileResult;
+            // Mono 的 HTTP 请求把后续步骤投递回界面线程的同步上下文，而界面线程正同步等待本调用：调用期间不用同步上下文
+            System.Threading.SynchronizationContext context = System.Threading.SynchronizationContext.Current;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(null);
+            try {
+                UpdateFileResponse retVal = ((Service1Soap)(this)).UpdateFile(inValue);
+                return retVal.Body.UpdateFileResult;
+            }
+            finally {
+                System.Threading.SynchronizationContext.SetSynchronizationContext(context);
+            }
         }
     }
 }

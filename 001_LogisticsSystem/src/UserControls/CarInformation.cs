@@ -226,7 +226,7 @@ namespace LogisticsSystem.UserControls
 			base.Dispose(disposing);
 		}
 
-		private static Label AddLabel(Control parent, string text, int x, int y, bool value)
+		internal static Label AddLabel(Control parent, string text, int x, int y, bool value)
 		{
 			Label label = new Label();
 			label.AutoSize = true;

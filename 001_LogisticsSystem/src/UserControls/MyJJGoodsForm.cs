@@ -137,19 +137,6 @@ namespace LogisticsSystem.UserControls
 			base.Dispose(disposing);
 		}
 
-		private static Label AddLabel(Control parent, string text, int x, int y, bool value)
-		{
-			Label label = new Label();
-			label.AutoSize = true;
-			label.BackColor = Color.White;
-			label.Font = new Font("微软雅黑", 9f);
-			label.ForeColor = value ? SystemColors.MenuHighlight : Color.Black;
-			label.Location = new Point(x, y);
-			label.Text = text;
-			parent.Controls.Add(label);
-			return label;
-		}
-
 		private void InitializeComponent()
 		{
 			panel1 = new Panel();
@@ -162,14 +149,14 @@ namespace LogisticsSystem.UserControls
 			panel1.Location = new Point(3, 38);
 			panel1.Name = "panel1";
 			panel1.Size = new Size(554, 359);
-			AddLabel(panel1, "货  物  名  称：", 7, 12, false);
-			lb_goodsName = AddLabel(panel1, "", 98, 12, true);
-			AddLabel(panel1, "运  输  路  线：", 7, 34, false);
-			lb_road = AddLabel(panel1, "", 98, 34, true);
-			AddLabel(panel1, "竞  价  截  止：", 280, 12, false);
-			lb_enddate = AddLabel(panel1, "", 371, 12, true);
-			AddLabel(panel1, "最  高  限  价：", 280, 34, false);
-			lb_price = AddLabel(panel1, "", 371, 34, true);
+			CarInformation.AddLabel(panel1, "货  物  名  称：", 7, 12, false);
+			lb_goodsName = CarInformation.AddLabel(panel1, "", 98, 12, true);
+			CarInformation.AddLabel(panel1, "运  输  路  线：", 7, 34, false);
+			lb_road = CarInformation.AddLabel(panel1, "", 98, 34, true);
+			CarInformation.AddLabel(panel1, "竞  价  截  止：", 280, 12, false);
+			lb_enddate = CarInformation.AddLabel(panel1, "", 371, 12, true);
+			CarInformation.AddLabel(panel1, "最  高  限  价：", 280, 34, false);
+			lb_price = CarInformation.AddLabel(panel1, "", 371, 34, true);
 			dgv_bids.AllowUserToAddRows = false;
 			dgv_bids.AllowUserToDeleteRows = false;
 			dgv_bids.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;

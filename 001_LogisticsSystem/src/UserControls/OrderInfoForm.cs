@@ -105,19 +105,6 @@ namespace LogisticsSystem.UserControls
 			base.Dispose(disposing);
 		}
 
-		private static Label AddLabel(Control parent, string text, int x, int y, bool value)
-		{
-			Label label = new Label();
-			label.AutoSize = true;
-			label.BackColor = Color.White;
-			label.Font = new Font("微软雅黑", 9f);
-			label.ForeColor = value ? SystemColors.MenuHighlight : Color.Black;
-			label.Location = new Point(x, y);
-			label.Text = text;
-			parent.Controls.Add(label);
-			return label;
-		}
-
 		private void InitializeComponent()
 		{
 			panel1 = new Panel();
@@ -128,30 +115,30 @@ namespace LogisticsSystem.UserControls
 			panel1.Location = new Point(3, 38);
 			panel1.Name = "panel1";
 			panel1.Size = new Size(367, 339);
-			AddLabel(panel1, "订    单    号：", 7, 12, false);
-			lb_orderId = AddLabel(panel1, "", 98, 12, true);
-			AddLabel(panel1, "订  单  状  态：", 7, 34, false);
-			lb_status = AddLabel(panel1, "", 98, 34, true);
-			AddLabel(panel1, "申  请  时  间：", 7, 56, false);
-			lb_addtime = AddLabel(panel1, "", 98, 56, true);
-			AddLabel(panel1, "货  物  名  称：", 7, 78, false);
-			lb_goodsName = AddLabel(panel1, "", 98, 78, true);
-			AddLabel(panel1, "货  物  规  格：", 7, 100, false);
-			lb_goodsZlTJ = AddLabel(panel1, "", 98, 100, true);
-			AddLabel(panel1, "运  输  路  线：", 7, 122, false);
-			lb_road = AddLabel(panel1, "", 98, 122, true);
-			AddLabel(panel1, "承    运    方：", 7, 144, false);
-			lb_truck = AddLabel(panel1, "", 98, 144, true);
-			AddLabel(panel1, "承  运  车  辆：", 7, 166, false);
-			lb_truckNumber = AddLabel(panel1, "", 98, 166, true);
-			AddLabel(panel1, "发    货    方：", 7, 188, false);
-			lb_shipper = AddLabel(panel1, "", 98, 188, true);
-			AddLabel(panel1, "收    货    人：", 7, 210, false);
-			lb_receiver = AddLabel(panel1, "", 98, 210, true);
-			AddLabel(panel1, "运          价：", 7, 232, false);
-			lb_orderPrice = AddLabel(panel1, "", 98, 232, true);
-			AddLabel(panel1, "保    证    金：", 7, 254, false);
-			lb_bzPrice = AddLabel(panel1, "", 98, 254, true);
+			CarInformation.AddLabel(panel1, "订    单    号：", 7, 12, false);
+			lb_orderId = CarInformation.AddLabel(panel1, "", 98, 12, true);
+			CarInformation.AddLabel(panel1, "订  单  状  态：", 7, 34, false);
+			lb_status = CarInformation.AddLabel(panel1, "", 98, 34, true);
+			CarInformation.AddLabel(panel1, "申  请  时  间：", 7, 56, false);
+			lb_addtime = CarInformation.AddLabel(panel1, "", 98, 56, true);
+			CarInformation.AddLabel(panel1, "货  物  名  称：", 7, 78, false);
+			lb_goodsName = CarInformation.AddLabel(panel1, "", 98, 78, true);
+			CarInformation.AddLabel(panel1, "货  物  规  格：", 7, 100, false);
+			lb_goodsZlTJ = CarInformation.AddLabel(panel1, "", 98, 100, true);
+			CarInformation.AddLabel(panel1, "运  输  路  线：", 7, 122, false);
+			lb_road = CarInformation.AddLabel(panel1, "", 98, 122, true);
+			CarInformation.AddLabel(panel1, "承    运    方：", 7, 144, false);
+			lb_truck = CarInformation.AddLabel(panel1, "", 98, 144, true);
+			CarInformation.AddLabel(panel1, "承  运  车  辆：", 7, 166, false);
+			lb_truckNumber = CarInformation.AddLabel(panel1, "", 98, 166, true);
+			CarInformation.AddLabel(panel1, "发    货    方：", 7, 188, false);
+			lb_shipper = CarInformation.AddLabel(panel1, "", 98, 188, true);
+			CarInformation.AddLabel(panel1, "收    货    人：", 7, 210, false);
+			lb_receiver = CarInformation.AddLabel(panel1, "", 98, 210, true);
+			CarInformation.AddLabel(panel1, "运          价：", 7, 232, false);
+			lb_orderPrice = CarInformation.AddLabel(panel1, "", 98, 232, true);
+			CarInformation.AddLabel(panel1, "保    证    金：", 7, 254, false);
+			lb_bzPrice = CarInformation.AddLabel(panel1, "", 98, 254, true);
 			btn_CreatEC.Font = new Font("微软雅黑", 9f);
 			btn_CreatEC.Location = new Point(123, 292);
 			btn_CreatEC.Name = "btn_CreatEC";
