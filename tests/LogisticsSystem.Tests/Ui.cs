@@ -15,6 +15,8 @@ namespace LogisticsSystem.Tests
         /// <summary>
         /// Runs act; answers each message box with answer and hands each other modal form, once, to dialog
         /// (which fills it and clicks its button, or closes it). Returns the message texts in order.
+        /// Mono does not tick the timer again inside its own tick: where dialog's clicks open message boxes, wrap
+        /// them in a nested Ui.Run (or defer them with BeginInvoke).
         /// </summary>
         public static List<string> Run(Action act, DialogResult answer = DialogResult.OK, Action<Form> dialog = null)
         {
