@@ -71,13 +71,9 @@ namespace BLL
         public bool Addwx(int userid, int groupid)
         {
             int award = new Random().Next(10, 101);
-            MySqlCommand wallet = new MySqlCommand("UPDATE pridetia_member_wallet SET balance=balance+@award WHERE userid=@userid");
-            wallet.Parameters.AddWithValue("@award", award);
-            wallet.Parameters.AddWithValue("@userid", userid);
-            MySqlCommand pay = new MySqlCommand("INSERT INTO pridetia_finance_pay(memberid,fee,currency,paytime,title,typeid) VALUES(@userid,@award,'钱包余额',NOW(),'注册奖励',1)");
-            pay.Parameters.AddWithValue("@userid", userid);
-            pay.Parameters.AddWithValue("@award", award);
-            return DbHelper.ExecuteSqlTran(null, wallet, pay);
+            return DbHelper.ExecuteSqlTran(null,
+                DbHelper.Command("UPDATE pridetia_member_wallet SET balance=balance+@award WHERE userid=@userid", "@award", award, "@userid", userid),
+                DbHelper.Command("INSERT INTO pridetia_finance_pay(memberid,fee,currency,paytime,title,typeid) VALUES(@userid,@award,'钱包余额',NOW(),'注册奖励',1)", "@userid", userid, "@award", award));
         }
 
         /// <summary>
@@ -101,15 +97,11 @@ namespace BLL
         /// </summary>
         public bool updateMemberOnline(Model.pridetia_login login, MySqlConnection conn)
         {
-            MySqlCommand cmd1 = new MySqlCommand("UPDATE pridetia_member SET online=1, loginip=@loginip, logintime=NOW(), logintimes=logintimes+1, LastLoginDate=NOW() WHERE userid=@userid");
-            cmd1.Parameters.AddWithValue("@loginip", login.loginip);
-            cmd1.Parameters.AddWithValue("@userid", login.userid);
-            MySqlCommand cmd2 = new MySqlCommand("INSERT INTO pridetia_login(userid, loginip, logintime, message, agent) VALUES(@userid, @loginip, NOW(), @message, @agent)");
-            cmd2.Parameters.AddWithValue("@userid", login.userid);
-            cmd2.Parameters.AddWithValue("@loginip", login.loginip);
-            cmd2.Parameters.AddWithValue("@message", login.message);
-            cmd2.Parameters.AddWithValue("@agent", login.agent);
-            return DbHelper.ExecuteSqlTran(conn, cmd1, cmd2);
+            return DbHelper.ExecuteSqlTran(conn,
+                DbHelper.Command("UPDATE pridetia_member SET online=1, loginip=@loginip, logintime=NOW(), logintimes=logintimes+1, LastLoginDate=NOW() WHERE userid=@userid",
+                    "@loginip", login.loginip, "@userid", login.userid),
+                DbHelper.Command("INSERT INTO pridetia_login(userid, loginip, logintime, message, agent) VALUES(@userid, @loginip, NOW(), @message, @agent)",
+                    "@userid", login.userid, "@loginip", login.loginip, "@message", login.message, "@agent", login.agent));
         }
 
         /// <summary>
@@ -125,21 +117,15 @@ namespace BLL
         /// </summary>
         public bool updateVipMoney(int isvip, DateTime vipDate, int userid, float newBalance, float inviterReward, int inviterUserid)
         {
-            MySqlCommand cmd1 = new MySqlCommand("UPDATE pridetia_member SET isvip=@isvip, vipDate=@vipDate WHERE userid=@userid");
-            cmd1.Parameters.AddWithValue("@isvip", isvip);
-            cmd1.Parameters.AddWithValue("@vipDate", vipDate);
-            cmd1.Parameters.AddWithValue("@userid", userid);
-            MySqlCommand cmd2 = new MySqlCommand("UPDATE pridetia_member_wallet SET balance=@balance WHERE userid=@userid");
-            cmd2.Parameters.AddWithValue("@balance", newBalance);
-            cmd2.Parameters.AddWithValue("@userid", userid);
+            MySqlCommand cmd1 = DbHelper.Command("UPDATE pridetia_member SET isvip=@isvip, vipDate=@vipDate WHERE userid=@userid",
+                "@isvip", isvip, "@vipDate", vipDate, "@userid", userid);
+            MySqlCommand cmd2 = DbHelper.Command("UPDATE pridetia_member_wallet SET balance=@balance WHERE userid=@userid", "@balance", newBalance, "@userid", userid);
             if (inviterUserid <= 0)
             {
                 return DbHelper.ExecuteSqlTran(null, cmd1, cmd2);
             }
-            MySqlCommand cmd3 = new MySqlCommand("UPDATE pridetia_member_wallet SET balance=balance+@money, extensionIncome=extensionIncome+@money WHERE userid=@userid");
-            cmd3.Parameters.AddWithValue("@money", inviterReward);
-            cmd3.Parameters.AddWithValue("@userid", inviterUserid);
-            return DbHelper.ExecuteSqlTran(null, cmd1, cmd2, cmd3);
+            return DbHelper.ExecuteSqlTran(null, cmd1, cmd2,
+                DbHelper.Command("UPDATE pridetia_member_wallet SET balance=balance+@money, extensionIncome=extensionIncome+@money WHERE userid=@userid", "@money", inviterReward, "@userid", inviterUserid));
         }
 
         /// <summary>

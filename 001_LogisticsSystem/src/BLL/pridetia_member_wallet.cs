@@ -55,13 +55,9 @@ namespace BLL
         /// </summary>
         public bool TransferMoney(float money, int fromUserid, int toUserid, MySqlConnection conn)
         {
-            MySqlCommand cmd1 = new MySqlCommand("UPDATE pridetia_member_wallet SET balance=balance-@money WHERE userid=@userid");
-            cmd1.Parameters.AddWithValue("@money", money);
-            cmd1.Parameters.AddWithValue("@userid", fromUserid);
-            MySqlCommand cmd2 = new MySqlCommand("UPDATE pridetia_member_wallet SET balance=balance+@money WHERE userid=@userid");
-            cmd2.Parameters.AddWithValue("@money", money);
-            cmd2.Parameters.AddWithValue("@userid", toUserid);
-            return DbHelper.ExecuteSqlTran(conn, cmd1, cmd2);
+            return DbHelper.ExecuteSqlTran(conn,
+                DbHelper.Command("UPDATE pridetia_member_wallet SET balance=balance-@money WHERE userid=@userid", "@money", money, "@userid", fromUserid),
+                DbHelper.Command("UPDATE pridetia_member_wallet SET balance=balance+@money WHERE userid=@userid", "@money", money, "@userid", toUserid));
         }
 
         /// <summary>

@@ -75,8 +75,8 @@ namespace BLL
         {
             string flag = userTake == "车主" ? "IsPriceBackTruck" : "IsPriceBackShipment";
             return DbHelper.ExecuteSqlTran(conn,
-                Cmd("UPDATE pridetia_shipping SET " + flag + "=1 WHERE OrderId=@OrderId AND " + flag + "=0", "@OrderId", OrderId),
-                Cmd("UPDATE pridetia_member_wallet SET guaranteeAmount=guaranteeAmount-@price,balance=balance+@price WHERE userid=@userid", "@price", bzPrice, "@userid", userid));
+                DbHelper.Command("UPDATE pridetia_shipping SET " + flag + "=1 WHERE OrderId=@OrderId AND " + flag + "=0", "@OrderId", OrderId),
+                DbHelper.Command("UPDATE pridetia_member_wallet SET guaranteeAmount=guaranteeAmount-@price,balance=balance+@price WHERE userid=@userid", "@price", bzPrice, "@userid", userid));
         }
 
         /// <summary>
@@ -85,8 +85,8 @@ namespace BLL
         public bool PayMoneyToOnline(int OrderId, float price, int shipperUserId, MySqlConnection conn)
         {
             return DbHelper.ExecuteSqlTran(conn,
-                Cmd("UPDATE pridetia_shipping SET IsReceiptPrice=1 WHERE OrderId=@OrderId AND IsReceiptPrice=0", "@OrderId", OrderId),
-                Cmd("UPDATE pridetia_member_wallet SET balance=balance-@price,freezeAmount=freezeAmount+@price WHERE userid=@userid", "@price", price, "@userid", shipperUserId));
+                DbHelper.Command("UPDATE pridetia_shipping SET IsReceiptPrice=1 WHERE OrderId=@OrderId AND IsReceiptPrice=0", "@OrderId", OrderId),
+                DbHelper.Command("UPDATE pridetia_member_wallet SET balance=balance-@price,freezeAmount=freezeAmount+@price WHERE userid=@userid", "@price", price, "@userid", shipperUserId));
         }
 
         /// <summary>
@@ -95,9 +95,9 @@ namespace BLL
         public bool PayMoneyToDriver(int OrderId, int consigneeUserId, float price, MySqlConnection conn)
         {
             return DbHelper.ExecuteSqlTran(conn,
-                Cmd("UPDATE pridetia_shipping SET IsReceiptPrice=2 WHERE OrderId=@OrderId AND IsReceiptPrice=1", "@OrderId", OrderId),
-                Cmd("UPDATE pridetia_member_wallet SET freezeAmount=freezeAmount-@price WHERE userid=(SELECT ShipperUserId FROM pridetia_shipping WHERE OrderId=@OrderId LIMIT 1)", "@price", price, "@OrderId", OrderId),
-                Cmd("UPDATE pridetia_member_wallet SET balance=balance+@price WHERE userid=@userid", "@price", price, "@userid", consigneeUserId));
+                DbHelper.Command("UPDATE pridetia_shipping SET IsReceiptPrice=2 WHERE OrderId=@OrderId AND IsReceiptPrice=1", "@OrderId", OrderId),
+                DbHelper.Command("UPDATE pridetia_member_wallet SET freezeAmount=freezeAmount-@price WHERE userid=(SELECT ShipperUserId FROM pridetia_shipping WHERE OrderId=@OrderId LIMIT 1)", "@price", price, "@OrderId", OrderId),
+                DbHelper.Command("UPDATE pridetia_member_wallet SET balance=balance+@price WHERE userid=@userid", "@price", price, "@userid", consigneeUserId));
         }
 
         /// <summary>
@@ -114,16 +114,6 @@ namespace BLL
         public Model.pridetia_shipping DataRowToModel(DataRow row)
         {
             return DbHelper.ToModel<Model.pridetia_shipping>(row);
-        }
-
-        private static MySqlCommand Cmd(string sql, params object[] nameValues)
-        {
-            MySqlCommand cmd = new MySqlCommand(sql);
-            for (int i = 0; i < nameValues.Length; i += 2)
-            {
-                cmd.Parameters.AddWithValue((string)nameValues[i], nameValues[i + 1]);
-            }
-            return cmd;
         }
     }
 }

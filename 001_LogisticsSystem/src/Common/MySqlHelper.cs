@@ -106,6 +106,19 @@ namespace LogisticsSystem.Common
         }
 
         /// <summary>
+        /// 不带连接的命令，参数按 名称, 值, 名称, 值 … 给出（供 ExecuteSqlTran 使用）
+        /// </summary>
+        public static MySqlCommand Command(string sql, params object[] nameValues)
+        {
+            MySqlCommand cmd = new MySqlCommand(sql);
+            for (int i = 0; i < nameValues.Length; i += 2)
+            {
+                cmd.Parameters.AddWithValue((string)nameValues[i], nameValues[i + 1]);
+            }
+            return cmd;
+        }
+
+        /// <summary>
         /// 在一个事务中执行多条命令（命令不带连接）；任一条未影响行时回滚并返回 false
         /// </summary>
         public static bool ExecuteSqlTran(MySqlConnection conn, params MySqlCommand[] cmds)
