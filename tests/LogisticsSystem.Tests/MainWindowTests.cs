@@ -26,6 +26,7 @@ namespace LogisticsSystem.Tests
             FrmLogin.member = member;
             MainForms main = null;
             shown = Ui.Run(() => { main = new MainForms("", new MySqlConnection(PubConstant.ConnectionString)); main.Show(); });
+            Ui.Get<Timer>(main, "timer_gg").Enabled = false;   // the ad test ticks it by hand
             return main;
         }
 

@@ -2,7 +2,6 @@ using System.Drawing;
 using System.Net;
 using System.Windows.Forms;
 using MySql.Data.MySqlClient;
-using LogisticsSystem.Common;
 using LogisticsSystem.UserControls;
 using Xunit;
 
@@ -17,9 +16,7 @@ namespace LogisticsSystem.Tests
         internal static MainForms Login(int groupid, out int userid)
         {
             userid = (int)MemberBllTests.LogIn(groupid, 1000).userid;
-            var main = new MainForms("", new MySqlConnection(PubConstant.ConnectionString));
-            Ui.Run(() => main.Show());
-            return main;
+            return TradeTests.Main();
         }
 
         /// <summary>Opens the publish page through the 发布 icon, as a fresh page.</summary>
