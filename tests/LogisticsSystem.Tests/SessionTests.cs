@@ -9,8 +9,15 @@ using Xunit;
 
 namespace LogisticsSystem.Tests
 {
-    public class SessionTests
+    public class SessionTests : IDisposable
     {
+        /// <summary>Stops the ad rotation of the main windows that a login opened, as the other tests' windows do.</summary>
+        public void Dispose()
+        {
+            foreach (var main in Application.OpenForms.OfType<MainForms>().ToArray())
+                Ui.Get<Timer>(main, "timer_gg").Enabled = false;
+        }
+
         static string NewPhone()
         {
             return "138" + new Random(Guid.NewGuid().GetHashCode()).Next(10000000, 99999999);
