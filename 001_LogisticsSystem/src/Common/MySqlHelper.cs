@@ -45,9 +45,9 @@ namespace LogisticsSystem.Common
         }
 
         /// <summary>
-        /// 查询，返回总含 Tables[0] 的 DataSet；conn 为 null 时使用自己的连接
+        /// 在 conn 上（conn 为 null 时用自己的连接，用完即关）建带参数的命令，交给 use 执行
         /// </summary>
-        public static DataSet Query(MySqlConnection conn, string sql, params MySqlParameter[] parms)
+        private static T Run<T>(MySqlConnection conn, string sql, MySqlParameter[] parms, Func<MySqlCommand, T> use)
         {
             bool own = conn == null;
             if (own) conn = new MySqlConnection(PubConstant.ConnectionString);
@@ -55,15 +55,26 @@ namespace LogisticsSystem.Common
             {
                 MySqlCommand cmd = new MySqlCommand(sql, Open(conn));
                 cmd.Parameters.AddRange(parms);
-                DataSet ds = new DataSet();
-                new MySqlDataAdapter(cmd).Fill(ds);
-                if (ds.Tables.Count == 0) ds.Tables.Add();
-                return ds;
+                return use(cmd);
             }
             finally
             {
                 if (own) conn.Dispose();
             }
+        }
+
+        /// <summary>
+        /// 查询，返回总含 Tables[0] 的 DataSet；conn 为 null 时使用自己的连接
+        /// </summary>
+        public static DataSet Query(MySqlConnection conn, string sql, params MySqlParameter[] parms)
+        {
+            return Run(conn, sql, parms, cmd =>
+            {
+                DataSet ds = new DataSet();
+                new MySqlDataAdapter(cmd).Fill(ds);
+                if (ds.Tables.Count == 0) ds.Tables.Add();
+                return ds;
+            });
         }
 
         /// <summary>
@@ -71,18 +82,7 @@ namespace LogisticsSystem.Common
         /// </summary>
         public static int ExecuteSql(MySqlConnection conn, string sql, params MySqlParameter[] parms)
         {
-            bool own = conn == null;
-            if (own) conn = new MySqlConnection(PubConstant.ConnectionString);
-            try
-            {
-                MySqlCommand cmd = new MySqlCommand(sql, Open(conn));
-                cmd.Parameters.AddRange(parms);
-                return cmd.ExecuteNonQuery();
-            }
-            finally
-            {
-                if (own) conn.Dispose();
-            }
+            return Run(conn, sql, parms, cmd => cmd.ExecuteNonQuery());
         }
 
         /// <summary>
@@ -90,19 +90,11 @@ namespace LogisticsSystem.Common
         /// </summary>
         public static object GetSingle(MySqlConnection conn, string sql, params MySqlParameter[] parms)
         {
-            bool own = conn == null;
-            if (own) conn = new MySqlConnection(PubConstant.ConnectionString);
-            try
+            return Run(conn, sql, parms, cmd =>
             {
-                MySqlCommand cmd = new MySqlCommand(sql, Open(conn));
-                cmd.Parameters.AddRange(parms);
                 object obj = cmd.ExecuteScalar();
                 return obj == DBNull.Value ? null : obj;
-            }
-            finally
-            {
-                if (own) conn.Dispose();
-            }
+            });
         }
 
         /// <summary>
