@@ -94,7 +94,7 @@ namespace LogisticsSystem.Tests
             int truck = Truck(b, Plate());
             Bid(id, shipper, a, 2600);
             Bid(id, shipper, b, 2400, truck);
-            FrmLogin.member = new BLL.pridetia_member().GetModelByPhone(Mobile(shipper));
+            FrmLogin.member = new BLL.pridetia_member().GetModelByPhone(MemberBllTests.Mobile(shipper));
             var page = Auctions();
             Ui.Run(() => Ui.Click(page, "bt_MyJJGoods_Click"));
             var grid = Ui.Get<DataGridView>(page, "dgv_myJJgoods");
@@ -106,7 +106,7 @@ namespace LogisticsSystem.Tests
             {
                 var bids = Ui.Get<DataGridView>(d, "dgv_bids");
                 bidders = Column(bids, "出价(元)");
-                Select(bids, "联系电话", Mobile(b));
+                Select(bids, "联系电话", MemberBllTests.Mobile(b));
                 shown.AddRange(Ui.Run(() => Ui.Click(d, "btn_accept_Click")));
                 shown.AddRange(Ui.Run(() => Ui.Click(d, "btn_accept_Click")));
                 d.Close();

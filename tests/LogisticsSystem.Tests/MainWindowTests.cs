@@ -17,7 +17,7 @@ namespace LogisticsSystem.Tests
             int userid = MemberBllTests.Register(balance);
             Db.Scalar("UPDATE pridetia_member SET truename=@t, groupid=8, payword=MD5('123456') WHERE userid=@u",
                 new MySqlParameter("@t", truename), new MySqlParameter("@u", userid));
-            return new BLL.pridetia_member().GetModelByPhone(Db.Scalar("SELECT mobile FROM pridetia_member WHERE userid=" + userid).ToString());
+            return new BLL.pridetia_member().GetModelByPhone(MemberBllTests.Mobile(userid));
         }
 
         /// <summary>Opens the main window as login does; returns it with the texts of the message boxes shown.</summary>
@@ -195,7 +195,7 @@ namespace LogisticsSystem.Tests
             var to = Verified(0, "李四");
             int userid = MemberBllTests.Register(60);
             Db.Scalar("UPDATE pridetia_member SET payword=MD5('123456') WHERE userid=" + userid);
-            FrmLogin.member = new BLL.pridetia_member().GetModelByPhone(Db.Scalar("SELECT mobile FROM pridetia_member WHERE userid=" + userid).ToString());
+            FrmLogin.member = new BLL.pridetia_member().GetModelByPhone(MemberBllTests.Mobile(userid));
             var form = new TransferMoneyForm();
             Ui.Get<TextBox>(form, "tb_telPhone").Text = to.mobile;
             Ui.Click(form, "btn_checkAccount_Click");

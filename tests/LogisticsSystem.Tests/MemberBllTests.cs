@@ -7,11 +7,21 @@ namespace LogisticsSystem.Tests
 {
     public class MemberBllTests
     {
+        internal static string NewPhone()
+        {
+            return "139" + new Random(Guid.NewGuid().GetHashCode()).Next(10000000, 99999999);
+        }
+
+        internal static string Mobile(int userid)
+        {
+            return Db.Scalar("SELECT mobile FROM pridetia_member WHERE userid=@u", new MySqlParameter("@u", userid)).ToString();
+        }
+
         /// <summary>Registers a member with a wallet the way RegisteForm does; returns the new userid.</summary>
         internal static int Register(float balance)
         {
             var m = new Model.pridetia_member();
-            m.mobile = "139" + new Random(Guid.NewGuid().GetHashCode()).Next(10000000, 99999999);
+            m.mobile = NewPhone();
             m.password = "e10adc3949ba59abbe56e057f20f883e";
             m.payword = m.password;   // registration sets the first pay password to the login password
             m.online = 0;
@@ -32,8 +42,7 @@ namespace LogisticsSystem.Tests
             int userid = Register(balance);
             Db.Scalar("UPDATE pridetia_member SET groupid=@g, truename=@t WHERE userid=@u",
                 new MySqlParameter("@g", groupid), new MySqlParameter("@t", truename), new MySqlParameter("@u", userid));
-            string mobile = Db.Scalar("SELECT mobile FROM pridetia_member WHERE userid=@u", new MySqlParameter("@u", userid)).ToString();
-            return FrmLogin.member = new BLL.pridetia_member().GetModelByPhone(mobile);
+            return FrmLogin.member = new BLL.pridetia_member().GetModelByPhone(Mobile(userid));
         }
 
         [Fact]

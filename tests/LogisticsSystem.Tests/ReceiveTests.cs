@@ -1,4 +1,3 @@
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using MySql.Data.MySqlClient;
@@ -38,11 +37,8 @@ namespace LogisticsSystem.Tests
         {
             Ui.Get<TextBox>(gg, "tb_goodsNumber").Text = phone;
             Assert.Empty(Ui.Run(() => Ui.Click(gg, "btn_message_Click")));
-            string line = File.ReadAllLines("sms_outbox.txt").Last(l => l.Contains(" " + phone + " "));
-            return line.Substring(line.LastIndexOf('：') + 1);
+            return SessionTests.SentCode(phone);
         }
-
-        static string NewPhone() { return "137" + new System.Random(System.Guid.NewGuid().GetHashCode()).Next(10000000, 99999999); }
 
         [Fact]
         public void LookUpDeliveriesWithSmsCode()
@@ -50,7 +46,7 @@ namespace LogisticsSystem.Tests
             int userid;
             var main = PublishTests.Login(8, out userid);
             int shipper = MemberBllTests.Register(0), carrier = MemberBllTests.Register(0);
-            string phone = NewPhone();
+            string phone = MemberBllTests.NewPhone();
             Delivery(phone, shipper, carrier, "大米", 300);
             Delivery(phone, shipper, carrier, "面粉", 200);
             var gg = OpenGetGoods(main);
@@ -74,7 +70,7 @@ namespace LogisticsSystem.Tests
             int userid;
             var main = PublishTests.Login(8, out userid);
             int shipper = MemberBllTests.Register(0), carrier = MemberBllTests.Register(10);
-            string phone = NewPhone();
+            string phone = MemberBllTests.NewPhone();
             int order = Delivery(phone, shipper, carrier, "大米", 300);
             var gg = OpenGetGoods(main);
             Ui.Get<TextBox>(gg, "tb_MessageCode").Text = RequestCode(gg, phone);

@@ -18,28 +18,18 @@ namespace LogisticsSystem.Tests
                 Ui.Get<Timer>(main, "timer_gg").Enabled = false;
         }
 
-        static string NewPhone()
-        {
-            return "138" + new Random(Guid.NewGuid().GetHashCode()).Next(10000000, 99999999);
-        }
-
         /// <summary>The last code the SMS stand-in wrote to its outbox for this phone.</summary>
-        static string SentCode(string phone)
+        internal static string SentCode(string phone)
         {
             string line = File.ReadAllLines(ConfigurationManager.AppSettings["SmsOutbox"]).Last(l => l.Contains(" " + phone + " "));
             return line.Substring(line.IndexOf("验证码：") + 4).Trim();
-        }
-
-        static string Mobile(int userid)
-        {
-            return Db.Scalar("SELECT mobile FROM pridetia_member WHERE userid=" + userid).ToString();
         }
 
         [Fact]
         public void LoginOpensMainWindow()
         {
             int userid = MemberBllTests.Register(0);
-            string mobile = Db.Scalar("SELECT mobile FROM pridetia_member WHERE userid=" + userid).ToString();
+            string mobile = MemberBllTests.Mobile(userid);
             var login = new FrmLogin();
             Ui.Get<TextBox>(login, "tb_username").Text = mobile;
             Ui.Get<TextBox>(login, "tb_userpass").Text = "123456";
@@ -51,7 +41,7 @@ namespace LogisticsSystem.Tests
         [Fact]
         public void RememberedPhoneAndPasswordFillTheNextLogin()
         {
-            string mobile = Mobile(MemberBllTests.Register(0));
+            string mobile = MemberBllTests.Mobile(MemberBllTests.Register(0));
             var login = new FrmLogin();
             Ui.Get<TextBox>(login, "tb_username").Text = mobile;
             Ui.Get<TextBox>(login, "tb_userpass").Text = "123456";
@@ -68,7 +58,7 @@ namespace LogisticsSystem.Tests
         [Fact]
         public void RegisterWithSmsCodeCreditsTheAward()
         {
-            string phone = NewPhone();
+            string phone = MemberBllTests.NewPhone();
             var reg = new RegisteForm();
             reg.Show();
             Ui.Get<ComboBox>(reg, "cb_startPlace").SelectedIndex = 1;
@@ -99,7 +89,7 @@ namespace LogisticsSystem.Tests
         [Fact]
         public void ForgottenPasswordIsResetWithSmsCode()
         {
-            string mobile = Mobile(MemberBllTests.Register(0));
+            string mobile = MemberBllTests.Mobile(MemberBllTests.Register(0));
             var form = new GetBackPasswordForm();
             form.Show();
             Ui.Get<TextBox>(form, "tb_telPhone").Text = mobile;
@@ -153,7 +143,7 @@ namespace LogisticsSystem.Tests
         [Fact]
         public void ExitAsksThenMarksOffline()
         {
-            string mobile = Mobile(MemberBllTests.Register(0));
+            string mobile = MemberBllTests.Mobile(MemberBllTests.Register(0));
             var login = new FrmLogin();
             Ui.Get<TextBox>(login, "tb_username").Text = mobile;
             Ui.Get<TextBox>(login, "tb_userpass").Text = "123456";

@@ -19,11 +19,6 @@ namespace LogisticsSystem.Tests
             return (int)MemberBllTests.LogIn(groupid, balance).userid;
         }
 
-        internal static string Mobile(int userid)
-        {
-            return Db.Scalar("SELECT mobile FROM pridetia_member WHERE userid=@u", new MySqlParameter("@u", userid)).ToString();
-        }
-
         /// <summary>The main window as login opens it; it creates the find page (MainForms.fcg).</summary>
         internal static MainForms Main()
         {
@@ -40,7 +35,7 @@ namespace LogisticsSystem.Tests
                 + " shipperUserid, shipperName, shipperPhone, adddate, enddate, StartProvinceId, StartCityId, StartDistrictId, EndProvinceId, EndCityId, EndDistrictId)"
                 + " VALUES(@n, 3, @w, @c, '0', 3000, '整车急发', @u, '张三', @p, NOW(), NOW() + INTERVAL 1 DAY, 1, 11, 111, 1, 12, 121); SELECT LAST_INSERT_ID()",
                 new MySqlParameter("@n", name), new MySqlParameter("@w", weight), new MySqlParameter("@c", competition),
-                new MySqlParameter("@u", shipper), new MySqlParameter("@p", Mobile(shipper))));
+                new MySqlParameter("@u", shipper), new MySqlParameter("@p", MemberBllTests.Mobile(shipper))));
         }
 
         /// <summary>A vehicle and a published truck listing of the member on the same route; returns the listing's itemid.</summary>
@@ -50,7 +45,7 @@ namespace LogisticsSystem.Tests
                 new MySqlParameter("@n", number), new MySqlParameter("@u", userid)));
             return Convert.ToInt32(Db.Scalar("INSERT INTO pridetia_truck(moduleid, caritemid, userid, introduce, addtime, Name, Phone, NumberId,"
                 + " StartProvinceId, StartCityId, StartDistrictId, EndProvinceId, EndCityId, EndDistrictId) VALUES(3, @c, @u, '回程车', NOW(), '张三', @p, @n, 1, 11, 111, 1, 12, 121); SELECT LAST_INSERT_ID()",
-                new MySqlParameter("@c", car), new MySqlParameter("@u", userid), new MySqlParameter("@p", Mobile(userid)), new MySqlParameter("@n", number)));
+                new MySqlParameter("@c", car), new MySqlParameter("@u", userid), new MySqlParameter("@p", MemberBllTests.Mobile(userid)), new MySqlParameter("@n", number)));
         }
 
         internal static string Plate() { lock (Rnd) return "川A" + Rnd.Next(10000, 99999); }
@@ -124,7 +119,7 @@ namespace LogisticsSystem.Tests
             var f = new GoodsInformation(id, Route);
             Assert.Equal("钢材", Ui.Get<Label>(f, "lb_goods_Name").Text);
             Assert.Equal("12.50 吨", Ui.Get<Label>(f, "lb_goods_ZlTJ").Text);
-            Assert.Equal(Mobile(shipper), Ui.Get<Label>(f, "lb_phone").Text);
+            Assert.Equal(MemberBllTests.Mobile(shipper), Ui.Get<Label>(f, "lb_phone").Text);
             Assert.Equal("50.00 元", Ui.Get<Label>(f, "lb_freezeAmount").Text);
             Assert.Equal("四川省-成都市-锦江区", Ui.Get<Label>(f, "lb_road_start").Text);
             Assert.Equal("四川省-绵阳市-涪城区", Ui.Get<Label>(f, "lb_road_end").Text);
@@ -194,7 +189,7 @@ namespace LogisticsSystem.Tests
             Assert.Equal("200.00", Db.Scalar("SELECT TruckPrice FROM pridetia_order WHERE goodsID=@g AND truckID=@t AND driverID=@u AND shipperID=@s",
                 new MySqlParameter("@g", id), new MySqlParameter("@t", truck), new MySqlParameter("@u", driver), new MySqlParameter("@s", shipper)).ToString());
             Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM pridetia_finance_pay WHERE MemberId=@u AND Title='缴纳保证金' AND Fee=200", new MySqlParameter("@u", driver))));
-            Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM pridetia_message WHERE Touser=@p AND Content='等待您确认订单'", new MySqlParameter("@p", Mobile(shipper)))));
+            Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM pridetia_message WHERE Touser=@p AND Content='等待您确认订单'", new MySqlParameter("@p", MemberBllTests.Mobile(shipper)))));
         }
     }
 }

@@ -31,8 +31,6 @@ namespace LogisticsSystem.Tests
 
         static string Q(string sql) { return Convert.ToString(Db.Scalar(sql)); }
 
-        static string Mobile(int userid) { return Q("SELECT mobile FROM pridetia_member WHERE userid=" + userid); }
-
         /// <summary>A small jpg, as the select buttons leave it in the temp folder.</summary>
         static string Jpg()
         {
@@ -99,7 +97,7 @@ namespace LogisticsSystem.Tests
 
             Assert.Equal(new[] { "姓名 输入不正确！", "资料上传成功，请等待客服审核!" }, shown);
             Assert.Equal("车主|川A12345|0", Q("SELECT CONCAT(type, '|', carnum, '|', status) FROM pridetia_validate WHERE memberID=" + userid));
-            Assert.True(OnFileServer("/RZimages/" + Mobile(userid) + "_XSZZ.jpg"));
+            Assert.True(OnFileServer("/RZimages/" + MemberBllTests.Mobile(userid) + "_XSZZ.jpg"));
             Assert.Equal("正在审核", Ui.Get<Button>(page, "bt_RZ").Text);
         }
 
@@ -214,8 +212,8 @@ namespace LogisticsSystem.Tests
         {
             int inviter = InsuranceTests.LogIn(0);
             int userid = InsuranceTests.LogIn(500);
-            Db.Scalar("UPDATE pridetia_member SET inviter=@m WHERE userid=@u", new MySqlParameter("@m", Mobile(inviter)), new MySqlParameter("@u", userid));
-            FrmLogin.member.inviter = Mobile(inviter);
+            Db.Scalar("UPDATE pridetia_member SET inviter=@m WHERE userid=@u", new MySqlParameter("@m", MemberBllTests.Mobile(inviter)), new MySqlParameter("@u", userid));
+            FrmLogin.member.inviter = MemberBllTests.Mobile(inviter);
             var form = Shown(new BuyVipForm());
             string payword = "000000";
             Action<Form> pay = f => { Ui.Get<TextBox>(f, "tb_payword").Text = payword; Ui.Click(f, "btn_Confirm_Click"); };
@@ -234,7 +232,7 @@ namespace LogisticsSystem.Tests
         {
             int a = MemberBllTests.Register(0), b = MemberBllTests.Register(0);
             int userid = InsuranceTests.LogIn(0);
-            Db.Scalar("UPDATE pridetia_member SET inviter=@m, isvip=(userid=@a) WHERE userid IN (@a, @b)", new MySqlParameter("@m", Mobile(userid)), new MySqlParameter("@a", a), new MySqlParameter("@b", b));
+            Db.Scalar("UPDATE pridetia_member SET inviter=@m, isvip=(userid=@a) WHERE userid IN (@a, @b)", new MySqlParameter("@m", MemberBllTests.Mobile(userid)), new MySqlParameter("@a", a), new MySqlParameter("@b", b));
             Db.Scalar("UPDATE pridetia_member_wallet SET extensionIncome=100 WHERE userid=" + userid);
             Db.Scalar("INSERT INTO pridetia_finance_pay(memberid, fee, paytime, title, inviter_userid, typeid) VALUES(@u, 100, NOW(), 'VIP推广收益', @a, 1)", new MySqlParameter("@u", userid), new MySqlParameter("@a", a));
 
@@ -243,7 +241,7 @@ namespace LogisticsSystem.Tests
             Assert.Equal("100元", Ui.Get<Label>(form, "lb_income").Text);
             var rows = Ui.Get<DataGridView>(form, "dgv_invitation").Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow)
                 .Select(r => r.Cells["手机号"].Value + "|" + r.Cells["VIP"].Value + "|" + Convert.ToDecimal(r.Cells["推广收益(元)"].Value).ToString("0"));
-            Assert.Equal(new[] { Mobile(a) + "|是|100", Mobile(b) + "|否|0" }, rows.OrderBy(r => r.Contains("|否|")));
+            Assert.Equal(new[] { MemberBllTests.Mobile(a) + "|是|100", MemberBllTests.Mobile(b) + "|否|0" }, rows.OrderBy(r => r.Contains("|否|")));
         }
 
         [Fact]
@@ -257,7 +255,7 @@ namespace LogisticsSystem.Tests
             shown.AddRange(Ui.Run(() => Ui.Click(form, "bt_updUserPic_Click")));
 
             Assert.Equal(new[] { "请选择头像!", "头像上传成功!" }, shown);
-            Assert.True(OnFileServer("/userimages/" + Mobile(userid) + ".jpg"));
+            Assert.True(OnFileServer("/userimages/" + MemberBllTests.Mobile(userid) + ".jpg"));
         }
     }
 }
