@@ -115,8 +115,10 @@ namespace LogisticsSystem
          {
              if (e.Button == MouseButtons.Left)
              {
+                 try {
                  ReleaseCapture();
                  SendMessage(this.Handle, 0x00A1, 2, 0);
+                 } catch (TypeLoadException) { } // 无 user32.dll（Mono）
              }
          }
 
@@ -124,8 +126,10 @@ namespace LogisticsSystem
          {
              if (e.Button == MouseButtons.Left)
              {
+                 try {
                  ReleaseCapture();
                  SendMessage(this.Handle, 0x00A1, 2, 0);
+                 } catch (TypeLoadException) { } // 无 user32.dll（Mono）
              }
          }
 

@@ -637,11 +637,13 @@ namespace LogisticsSystem
         {
             if (e.Button == MouseButtons.Left)
             {
+                try {
                 ReleaseCapture();
                 // 0xA1 is WM_NCLBUTTONDOWN and 0x2 is HTCAPTION. Releasing the mouse capture and
                 // then sending this message makes Windows drag the borderless form as if its title
                 // bar had been grabbed.
                 SendMessage(this.Handle, 0xA1, 0x2, 0);//拖动窗体   
+                } catch (TypeLoadException) { } // 无 user32.dll（Mono）
             }
         }
 

@@ -107,7 +107,7 @@ namespace LogisticsSystem.UserControls
 					MessageBox.Show("出价成功！", "示例公司—物流指南", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 					// Closing only after a successful Add lets the user correct input and retry
 					// after any failure.
-					base.Dispose();
+					base.Close();
 					return;
 				}
 				MessageBox.Show("操作失败！", "示例公司—物流指南", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);

@@ -98,7 +98,7 @@ namespace LogisticsSystem.UserControls
                         addRecord(dates, tjrMoney, tjrID);
                         FrmLogin.member.isvip += 1;
                         UserCenter.lb_changeVip.Text = Guid.NewGuid().ToString();
-                        base.Dispose();
+                        base.Close();
                     }
                     else
                     {

@@ -197,7 +197,7 @@ namespace LogisticsSystem.UserControls
 				msg.Touser = driverMobile;
 				new BLL.pridetia_message().addMessage(msg, mycon);
 			}
-			Dispose();
+			Close();
 		}
 
 		private void btn_cancel_Click(object sender, EventArgs e)

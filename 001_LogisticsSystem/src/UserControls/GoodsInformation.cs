@@ -466,7 +466,7 @@ namespace LogisticsSystem.UserControls
 				{
 					mySqlConnection.Close();
 				}
-				Dispose();
+				Close();
 			}
 			else
 			{

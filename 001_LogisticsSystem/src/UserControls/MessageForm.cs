@@ -91,10 +91,12 @@ namespace LogisticsSystem.UserControls
         {
             if (e.Button == MouseButtons.Left)
             {
+                try {
                 ReleaseCapture();
                 // 0xA1 is WM_NCLBUTTONDOWN and 2 is HTCAPTION. Releasing capture first lets
                 // Windows run a title-bar drag on this borderless window.
                 SendMessage(base.Handle, 0xa1, 2, 0);
+                } catch (TypeLoadException) { } // 无 user32.dll（Mono）
             }
         }
 

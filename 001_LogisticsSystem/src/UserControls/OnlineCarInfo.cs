@@ -111,9 +111,9 @@ namespace LogisticsSystem.UserControls
                     {
                         MessageBox.Show("已收藏!", "示例公司—物流指南", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         btn_collection.Enabled = false;
-                        // The form is disposed right after success instead of being closed, which
+                        // The form is closed right after success, which
                         // also ends this dialog.
-                        this.Dispose();
+                        this.Close();
                     }
                     else
                     {
@@ -133,7 +133,7 @@ namespace LogisticsSystem.UserControls
                     // watching UserCenter.lb_mycollection sees a change even when the same truck
                     // is removed twice.
                     UserCenter.lb_mycollection.Text = Guid.NewGuid() + "";
-                    this.Dispose();
+                    this.Close();
                 }
                 else
                 {

@@ -149,9 +149,9 @@ namespace LogisticsSystem.UserControls
                 // The text is set to a fresh Guid, so it differs from its previous value on every
                 // successful post.
                 CarInformation.lb_selectGoods.Text = Guid.NewGuid().ToString();
-                // The form is disposed only after a successful save. After a failure it stays open
+                // The form is closed only after a successful save. After a failure it stays open
                 // with the input intact.
-                this.Dispose();
+                this.Close();
             }
             else
             {

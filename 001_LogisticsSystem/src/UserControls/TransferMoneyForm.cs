@@ -25,7 +25,7 @@ namespace LogisticsSystem.UserControls
             {
                 mycon.Close();
             }
-            this.Dispose();
+            this.Close();
         }
 
         private void TransferMoneyForm_FormClosing(object sender, FormClosingEventArgs e)

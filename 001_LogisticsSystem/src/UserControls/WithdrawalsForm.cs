@@ -55,7 +55,7 @@ namespace LogisticsSystem.UserControls
                         {
                             MainForms.lb_changeMoney.Text = Guid.NewGuid().ToString();
                         }
-                        this.Dispose();
+                        this.Close();
                     }
                 }
             }
