@@ -294,6 +294,7 @@ namespace LogisticsSystem
                  member = new BLL.pridetia_member().GetModelByPhone(tb_username.Text.Trim(), conn);
                  if (member == null)
                  {
+                     member = new Model.pridetia_member();
                      conn.Close();
                      MessageBox.Show("您的账号不存在！", "东亨科技—物流指南", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                      lb_tishi.Text = "";
@@ -306,6 +307,7 @@ namespace LogisticsSystem
                  string pass = GetMD5HashFromString(tb_userpass.Text.Trim());
                  if (pass.ToLower() != member.password.ToLower())
                  {
+                     member = new Model.pridetia_member();
                      conn.Close();
                      MessageBox.Show("您输入的密码有误！", "东亨科技—物流指南", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                      lb_tishi.Text = "";

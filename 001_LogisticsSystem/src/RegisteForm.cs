@@ -373,7 +373,7 @@ namespace LogisticsSystem
 			WLmodel.inviter = this.tb_referee.Text.Trim();
 			WLmodel.PasswordFormatId = 1;
 			WLmodel.MemberGuid = Guid.NewGuid().ToString();
-			WLmodel.areapid = int.Parse(this.cb_startPlace2.SelectedValue.ToString());
+			WLmodel.areapid = int.Parse(this.cb_startPlace.SelectedValue.ToString());
 			WLmodel.areacid = int.Parse(this.cb_startPlace2.SelectedValue.ToString());
 			WLmodel.LastActivityDate = time;
 			return WLmodel;

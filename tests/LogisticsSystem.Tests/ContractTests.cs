@@ -181,11 +181,14 @@ namespace LogisticsSystem.Tests
             var shown = Ui.Run(() => Ui.Click(ec, "btn_ConfirmEC_Click"));
             Assert.StartsWith("成功签订电子合同！", shown[1]);
             Assert.Equal(1, new BLL.pridetia_shipping().GetModel(accept.Id, null).Active);
+            Assert.False(Ui.Get<Button>(ec, "btn_RefuseEC").Visible);
+            Assert.True(Ui.Get<Button>(ec, "btn_buySafe").Visible);
 
             ec = Show(refuse, "300.00");
             shown = Ui.Run(() => { Ui.Click(ec, "btn_RefuseEC_Click"); Ui.Click(ec, "btn_RefuseEC_Click"); });
             Assert.Equal(new[] { "您确定要拒绝签订电子合同吗？", "拒绝签订合同操作成功！", "保证金退还成功！", "您确定要拒绝签订电子合同吗？", "该合同已经处理，请勿重复操作!" }, shown);
             Assert.Equal(2, new BLL.pridetia_shipping().GetModel(refuse.Id, null).Active);
+            Assert.False(Ui.Get<Button>(ec, "btn_RefuseEC").Visible);
             Assert.Equal("1000.00/0.00/0.00", Wallet(carrier.userid));
             Assert.Equal("0.00/0.00/0.00", Wallet(shipper.userid));
             Assert.Equal(0, Ledger(shipper.userid, "退还保证金"));

@@ -32,6 +32,9 @@ namespace LogisticsSystem.Tests
             string mobile = MemberBllTests.Mobile(userid);
             var login = new FrmLogin();
             Ui.Get<TextBox>(login, "tb_username").Text = mobile;
+            Ui.Get<TextBox>(login, "tb_userpass").Text = "654321";
+            Assert.Equal(new[] { "您输入的密码有误！" }, Ui.Run(() => Ui.Click(login, "btn_login_Click")));
+            Assert.Null(FrmLogin.member.mobile);   // a refused login leaves no member for 注册, 忘记密码 or 我要收货
             Ui.Get<TextBox>(login, "tb_userpass").Text = "123456";
             var shown = Ui.Run(() => Ui.Click(login, "btn_login_Click"));
             Assert.DoesNotContain("您的网络不给力,请稍后再试!", shown);
@@ -80,6 +83,7 @@ namespace LogisticsSystem.Tests
             var m = new BLL.pridetia_member().GetModelByPhone(phone);
             Assert.Equal(FrmLogin.GetMD5HashFromString("abc123"), m.password);
             Assert.Equal(m.password, m.payword);
+            Assert.Equal(Ui.Get<ComboBox>(reg, "cb_startPlace").SelectedValue + "/" + Ui.Get<ComboBox>(reg, "cb_startPlace2").SelectedValue, m.areapid + "/" + m.areacid);
             decimal balance = (decimal)Db.Scalar("SELECT balance FROM pridetia_member_wallet WHERE userid=@u", new MySqlParameter("@u", m.userid));
             Assert.InRange(balance, 10m, 100m);
             Assert.Equal(balance + "元", award);

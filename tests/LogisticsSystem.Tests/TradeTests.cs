@@ -124,6 +124,10 @@ namespace LogisticsSystem.Tests
             Assert.Equal("四川省-成都市-锦江区", Ui.Get<Label>(f, "lb_road_start").Text);
             Assert.Equal("四川省-绵阳市-涪城区", Ui.Get<Label>(f, "lb_road_end").Text);
             f.Dispose();
+            Db.Scalar("UPDATE pridetia_goods SET goodsWeight=0, goodsVolume=25 WHERE itemid=" + id);   // goods measured in 方
+            f = new GoodsInformation(id, Route);
+            Assert.Equal("25.00 方", Ui.Get<Label>(f, "lb_goods_ZlTJ").Text);
+            f.Dispose();
         }
 
         [Fact]

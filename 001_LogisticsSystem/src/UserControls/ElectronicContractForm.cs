@@ -409,6 +409,7 @@ namespace LogisticsSystem.UserControls
                 btn_RefuseEC.Enabled = false;
                 btn_RefuseEC.Visible = false;
                 checkBox1.Enabled = false;
+                shipping.Active = 1;
                 setButton("OK");
                 Model.pridetia_message wlzn = new Model.pridetia_message();
                 wlzn.Title = "合同";
@@ -481,6 +482,7 @@ namespace LogisticsSystem.UserControls
                 wlzn.Fromuser = FrmLogin.member.mobile;
                 wlzn.Touser = lb_goods_phone.Text;
                 new BLL.pridetia_message().addMessage(wlzn, mycon);
+                shipping.Active = 2;
                 this.setButton("OK");
             }
             else
