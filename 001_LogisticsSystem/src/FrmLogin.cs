@@ -413,7 +413,14 @@ namespace LogisticsSystem
                   {
                    lines = new string[] { member.mobile};
                   }
-             System.IO.File.WriteAllLines(@"d:\c.dh", lines);
+             try
+             {
+                 System.IO.File.WriteAllLines(@"d:\c.dh", lines);
+             }
+             catch
+             {
+
+             }
          }
 
          private void pn_userName_Paint(object sender, PaintEventArgs e)
