@@ -61,6 +61,15 @@ namespace LogisticsSystem.Tests
             Assert.Equal(new[] { "面粉", "大米" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["货物名称"].Value.ToString()));
             Assert.Equal("李师傅", grid.Rows[0].Cells["承运方"].Value);
             Assert.Equal("王老板", grid.Rows[0].Cells["发货方"].Value);
+
+            // Paging past the end, then verifying another number, lists that number from its first page.
+            Assert.Equal(new[] { "当前已是尾页,或没查询到任何数据!" }, Ui.Run(() => Ui.Click(gg, "pic_down_MouseClick")));
+            string other = MemberBllTests.NewPhone();
+            Delivery(other, shipper, carrier, "玉米", 100);
+            Ui.Get<TextBox>(gg, "tb_MessageCode").Text = RequestCode(gg, other);
+            Assert.Empty(Ui.Run(() => Ui.Click(gg, "pic_select_MouseClick")));
+            Assert.Equal("玉米", grid.Rows[0].Cells["货物名称"].Value);
+            Assert.True(Ui.Get<PictureBox>(gg, "pic_down").Enabled);
             main.Hide();
         }
 

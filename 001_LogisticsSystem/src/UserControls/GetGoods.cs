@@ -191,7 +191,8 @@ namespace LogisticsSystem.UserControls
             else
             {
                 MessageBox.Show("当前已是尾页,或没查询到任何数据!", "晨星科技—物流指南", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                // An empty page disables forward paging until pic_up_MouseClick enables it again.
+                // An empty page disables forward paging until pic_up_MouseClick or a new code
+                // enables it again.
                 // pagenum has already been advanced, so going back one step returns to the last
                 // page that had rows.
                 pic_down.Enabled = false;
@@ -271,6 +272,8 @@ namespace LogisticsSystem.UserControls
             // number the code went to; the box is then disabled so the number cannot be edited
             // during the countdown.
             phone = tb_goodsNumber.Text.Trim();
+            pagenum = 0;
+            pic_down.Enabled = true;
             tb_goodsNumber.Enabled = false;
             tb_MessageCode.Focus();
             btn_message.Enabled = false;
@@ -320,15 +323,15 @@ namespace LogisticsSystem.UserControls
                 if (ds.Tables[0].Rows.Count > 0)
                 {
                     DataRow dr = ds.Tables[0].Rows[0];
+                    // DataRowToModel assigns the returned object to model, so bzPrice is set on
+                    // that object afterwards.
+                    model = bll.DataRowToModel(dr);
                     model.bzPrice = dr["bzPrice"].ToString();
                     // An order without a TruckPrice shows as "0.00" rather than blank.
                     if (model.bzPrice == null || model.bzPrice == "")
                     {
                         model.bzPrice = "0.00";
                     }
-                    // DataRowToModel assigns the returned object to model, so the bzPrice set just
-                    // above belongs to the object that is discarded.
-                    model = bll.DataRowToModel(dr);
                 }
             }
             return model;
