@@ -362,6 +362,7 @@ namespace LogisticsSystem.UserControls
 					else
 					{
 						MessageBox.Show("车源发布失败！", "示例公司—物流指南", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+						return;
 					}
 				}
 				else
