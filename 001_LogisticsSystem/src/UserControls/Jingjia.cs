@@ -806,10 +806,14 @@ namespace LogisticsSystem.UserControls
                     else
                         newRow["status"] = rd["Active"];
                     newRow["enddate"] = rd["enddate"];
-                    DateTime time = DateTime.Parse(rd["adddate"].ToString());
-                    string date = time.ToString().Substring(time.ToString().LastIndexOf(' ') + 1, 5);
-                    if (date.Substring(4, 1) == ":")
-                        date = "0" + date.Substring(0, 4);
+                    DateTime time;
+                    string date = "";
+                    if (DateTime.TryParse(rd["adddate"].ToString(), out time))
+                    {
+                        date = time.ToString().Substring(time.ToString().LastIndexOf(' ') + 1, 5);
+                        if (date.Substring(4, 1) == ":")
+                            date = "0" + date.Substring(0, 4);
+                    }
                     newRow["路线"] = rd["start1"] + "-" + rd["start2"] + "  至  " + rd["end1"] + "-" + rd["end2"];
                     newRow["货源描述"] =  "【" + date + "】" + rd["goodsName"] + ",  " + rd["type"] + ",  " + rd["introduce"];
                     dt.Rows.Add(newRow);
@@ -827,11 +831,14 @@ namespace LogisticsSystem.UserControls
         #endregion
         #region 新价格刷新
         /// <summary>
-        /// This is triggered by lb_reflush and always reloads view 2, whichever view is on screen.
+        /// This is triggered by lb_reflush and reloads view 3 when it is on screen, otherwise view 2.
         /// </summary>
         public void reflush(object sender, EventArgs e)//新价格刷新
         {
-            selectMyJJgoods();
+            if (index == 3)
+                selectMyCJgoods();
+            else
+                selectMyJJgoods();
         }
         #endregion
         #region 参与竞价的物流公司
