@@ -22,8 +22,8 @@ namespace LogisticsSystem.UserControls
         public MessageForm()
         {
             this.InitializeComponent();
-            // lb_message is static, so every MessageForm constructed adds its own handler.
-            // Changing the label's text then refills each of those forms.
+            // lb_message is static, so every MessageForm adds its own handler until it is
+            // disposed. Changing the label's text then refills each of those forms.
             lb_message.TextChanged += new EventHandler(this.setMessageContent);
         }
 
@@ -102,6 +102,7 @@ namespace LogisticsSystem.UserControls
 
         protected override void Dispose(bool disposing)
         {
+            lb_message.TextChanged -= new EventHandler(this.setMessageContent);
             if (disposing && (this.components != null))
             {
                 this.components.Dispose();
