@@ -568,8 +568,11 @@ namespace LogisticsSystem.UserControls
                 Stream s = webReq.GetResponse().GetResponseStream();
                 // Encoding.Default is the system ANSI code page. The reply is only scanned for
                 // digits and dots, so the page's actual encoding does not affect the match.
-                StreamReader sr = new StreamReader(s, Encoding.Default);
-                var all = sr.ReadToEnd(); //读取网站的数据
+                string all;
+                using (StreamReader sr = new StreamReader(s, Encoding.Default))
+                {
+                    all = sr.ReadToEnd(); //读取网站的数据
+                }
                 Match match = default(Match);
                 string pattern = @"(\d+)\.(\d+)\.(\d+)\.(\d+)";
                 match = Regex.Match(all, pattern, RegexOptions.IgnoreCase);
@@ -596,16 +599,18 @@ namespace LogisticsSystem.UserControls
                 // the default timeout.
                 Http.Timeout = 5000;
                 Http.Method = "GET";
-                HttpWebResponse httpWebReponse = (HttpWebResponse)Http.GetResponse();
-                StreamReader streamReader = new StreamReader(httpWebReponse.GetResponseStream());
-                // Only the first line of the reply is read, so the JSON must arrive on a single
-                // line. A multi-line or empty reply throws and takes the fallback below.
-                string content = streamReader.ReadLine();
-                JObject jb = (JObject)JsonConvert.DeserializeObject(content);
-                // A missing content or point node throws a NullReferenceException here, which also
-                // ends in the fallback coordinates.
-                zb[0] = jb["content"]["point"]["x"].ToString();
-                zb[1] = jb["content"]["point"]["y"].ToString();
+                using (HttpWebResponse httpWebReponse = (HttpWebResponse)Http.GetResponse())
+                using (StreamReader streamReader = new StreamReader(httpWebReponse.GetResponseStream()))
+                {
+                    // Only the first line of the reply is read, so the JSON must arrive on a single
+                    // line. A multi-line or empty reply throws and takes the fallback below.
+                    string content = streamReader.ReadLine();
+                    JObject jb = (JObject)JsonConvert.DeserializeObject(content);
+                    // A missing content or point node throws a NullReferenceException here, which also
+                    // ends in the fallback coordinates.
+                    zb[0] = jb["content"]["point"]["x"].ToString();
+                    zb[1] = jb["content"]["point"]["y"].ToString();
+                }
             }
             catch (Exception)
             {
