@@ -110,16 +110,24 @@ namespace LogisticsSystem.UserControls
             if (ofd_selGoodpic.FileName != "")
             {
 
-                Stream goodstream = ofd_selGoodpic.OpenFile();
-
-                byte[] imgByte = new byte[goodstream.Length];
-                goodstream.Read(imgByte, 0, imgByte.Length);
+                byte[] imgByte;
+                using (Stream goodstream = ofd_selGoodpic.OpenFile())
+                {
+                    imgByte = new byte[goodstream.Length];
+                    goodstream.Read(imgByte, 0, imgByte.Length);
+                }
 
                 Service1SoapClient a = new Service1SoapClient();
                 string aa = "/goodsimages/" + FrmLogin.member.mobile + "_" + type + "_" + num + "_" + goodname + ".jpg";
-                if (a.UpdateFile(imgByte, aa))
+                try
                 {
-                    f = true;
+                    if (a.UpdateFile(imgByte, aa))
+                    {
+                        f = true;
+                    }
+                }
+                catch (Exception)
+                {
                 }
             }
             return f;
@@ -244,7 +252,7 @@ namespace LogisticsSystem.UserControls
         {
             if (this.ofd_selCarphoto.ShowDialog() == DialogResult.OK)
             {
-                string path = "d:\\car.jpg";
+                string path = Path.Combine(Path.GetTempPath(), "car.jpg");
                 this.pic_add_carphoto.Image = GetImage(this.ofd_selCarphoto.FileName, path);
                 this.ofd_selCarphoto.FileName = path;
             }
@@ -267,14 +275,22 @@ namespace LogisticsSystem.UserControls
                 }
                 if (ofd_selCarphoto.FileName != "")
                 {
-                    Stream goodstream = ofd_selCarphoto.OpenFile();
-
-                    byte[] imgByte = new byte[goodstream.Length];
-                    goodstream.Read(imgByte, 0, imgByte.Length);
+                    byte[] imgByte;
+                    using (Stream goodstream = ofd_selCarphoto.OpenFile())
+                    {
+                        imgByte = new byte[goodstream.Length];
+                        goodstream.Read(imgByte, 0, imgByte.Length);
+                    }
 
                     Service1SoapClient aa = new Service1SoapClient();
                     string aaa = "/carsimages/" + FrmLogin.member.mobile + "_" + t.trucknumber + ".jpg";
-                    aa.UpdateFile(imgByte, aaa);
+                    try
+                    {
+                        aa.UpdateFile(imgByte, aaa);
+                    }
+                    catch (Exception)
+                    {
+                    }
                 }
                 if (a.Add(t))
                 {
@@ -412,7 +428,7 @@ namespace LogisticsSystem.UserControls
         {
             if (this.ofd_selGoodpic.ShowDialog() == DialogResult.OK)
             {
-                string path = "d:\\goods.jpg";
+                string path = Path.Combine(Path.GetTempPath(), "goods.jpg");
                 this.pic_goodimage.Image = GetImage(this.ofd_selGoodpic.FileName, path);
                 this.ofd_selGoodpic.FileName = path;
             }
@@ -707,9 +723,11 @@ namespace LogisticsSystem.UserControls
                 WebRequest wr = WebRequest.Create(myUri);
 
                 Stream s = wr.GetResponse().GetResponseStream();
-                StreamReader sr = new StreamReader(s, System.Text.Encoding.Default);
-
-                string all = sr.ReadToEnd(); //读取网站的数据  
+                string all;
+                using (StreamReader sr = new StreamReader(s, System.Text.Encoding.Default))
+                {
+                    all = sr.ReadToEnd(); //读取网站的数据  
+                }
 
                 string reg = @"(\d+)\.(\d+)\.(\d+)\.(\d+)";
                 Match mc = System.Text.RegularExpressions.Regex.Match(all, reg, System.Text.RegularExpressions.RegexOptions.IgnoreCase);
@@ -737,8 +755,11 @@ namespace LogisticsSystem.UserControls
                 request.Timeout = 5000; //设置超时时间
                 request.Method = "GET";
                 HttpWebResponse response = (HttpWebResponse)request.GetResponse();
-                StreamReader reader = new StreamReader(response.GetResponseStream());
-                string str = reader.ReadLine();
+                string str;
+                using (StreamReader reader = new StreamReader(response.GetResponseStream()))
+                {
+                    str = reader.ReadLine();
+                }
 
                 var jo = (Newtonsoft.Json.Linq.JObject)JsonConvert.DeserializeObject(str);
                 s[0] = jo["content"]["point"]["x"].ToString();
