@@ -104,6 +104,11 @@ namespace LogisticsSystem.Tests
             foreach (string name in names)
                 Assert.Contains(rows, r => r.Cells["公司名称"].Value.ToString() == name && r.Cells["联系人"].Value.ToString() == "钱经理" && r.Cells["联系电话"].Value.ToString().StartsWith("139"));
             Assert.Equal(new[] { "当前已是第一页!" }, Ui.Run(() => Ui.Click(sc, "pic_up_MouseClick")));
+
+            // A city with no companies empties the grid instead of keeping the previous city's.
+            Ui.Get<ComboBox>(sc, "cb_company_place2").SelectedIndex = 2;
+            Assert.Equal(new[] { "当前已是尾页,或没查询到任何数据!" }, Ui.Run(() => Ui.Click(sc, "pic_search_MouseClick")));
+            Assert.Equal(0, Ui.Get<DataGridView>(sc, "dgv_company").Rows.Count);
             main.Hide();
         }
     }

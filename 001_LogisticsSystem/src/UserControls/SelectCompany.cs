@@ -199,12 +199,14 @@ namespace LogisticsSystem.UserControls
             {
                 MessageBox.Show("当前已是尾页,或没查询到任何数据!", "renvinex—物流指南", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 // An empty page steps pagenum back to the last page that had rows, and turns off
-                // the next button. The grid keeps showing that earlier page. Only the
-                // previous-page click turns the next button back on.
-                pagenum--;
+                // the next button. The grid keeps showing that earlier page, or is emptied when the
+                // first page has no rows. A page with rows turns the next button back on.
+                if (pagenum > 0) pagenum--;
+                else dgv_company.DataSource = null;
                 pic_down.Enabled = false;
                 return;
             }
+            pic_down.Enabled = true;
             foreach (DataRow dr in ds.Tables[0].Rows)
             {
                 DataRow tr = table.NewRow();
