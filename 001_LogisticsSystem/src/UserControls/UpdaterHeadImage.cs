@@ -70,7 +70,16 @@ namespace LogisticsSystem.UserControls
             }
             ServiceReference2.Service1SoapClient web = new ServiceReference2.Service1SoapClient();
             string savepath = "/userimages/" + FrmLogin.member.mobile + uploadimgName;
-            if (web.UpdateFile(uploadimgbt, savepath))
+            bool uploaded;
+            try
+            {
+                uploaded = web.UpdateFile(uploadimgbt, savepath);
+            }
+            catch (Exception)
+            {
+                uploaded = false;
+            }
+            if (uploaded)
             {
                 MessageBox.Show("头像上传成功!", "renvinex—物流指南", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 ofd_selectpic.FileName = "";
