@@ -975,33 +975,36 @@ namespace LogisticsSystem.UserControls {
             Service1SoapClient service1 = new Service1SoapClient();
             bool isok = false;
             string path = "";
-            if (ofd_RZ_sel1.FileName != null && ofd_RZ_sel1.FileName != "") {
-                Stream myStream = ofd_RZ_sel1.OpenFile();
-                byte[] fileBytes = new byte[myStream.Length];
-                myStream.Read(fileBytes, 0, fileBytes.Length);
-                path = "/RZimages/" + FrmLogin.member.mobile + str + ".jpg";
-                isok = service1.UpdateFile(fileBytes, path);
-            }
-            if (ofd_RZ_sel2.FileName != null && ofd_RZ_sel2.FileName != "") {
-                Stream myStream = ofd_RZ_sel2.OpenFile();
-                byte[] fileBytes = new byte[myStream.Length];
-                myStream.Read(fileBytes, 0, fileBytes.Length);
-                path = "/RZimages/" + FrmLogin.member.mobile + str2 + ".jpg";
-                isok = service1.UpdateFile(fileBytes, path) || isok;
-            }
-            if (ofd_RZ_sel3.FileName != null && ofd_RZ_sel3.FileName != "") {
-                Stream myStream = ofd_RZ_sel3.OpenFile();
-                byte[] fileBytes = new byte[myStream.Length];
-                myStream.Read(fileBytes, 0, fileBytes.Length);
-                path = "/RZimages/" + FrmLogin.member.mobile + str3 + ".jpg";
-                isok = service1.UpdateFile(fileBytes, path) || isok;
-            }
-            if (ofd_RZ_sel4.FileName != null && ofd_RZ_sel4.FileName != "") {
-                Stream myStream = ofd_RZ_sel4.OpenFile();
-                byte[] fileBytes = new byte[myStream.Length];
-                myStream.Read(fileBytes, 0, fileBytes.Length);
-                path = "/RZimages/" + FrmLogin.member.mobile + str4 + ".jpg";
-                isok = service1.UpdateFile(fileBytes, path) || isok;
+            try {
+                if (ofd_RZ_sel1.FileName != null && ofd_RZ_sel1.FileName != "") {
+                    Stream myStream = ofd_RZ_sel1.OpenFile();
+                    byte[] fileBytes = new byte[myStream.Length];
+                    myStream.Read(fileBytes, 0, fileBytes.Length);
+                    path = "/RZimages/" + FrmLogin.member.mobile + str + ".jpg";
+                    isok = service1.UpdateFile(fileBytes, path);
+                }
+                if (ofd_RZ_sel2.FileName != null && ofd_RZ_sel2.FileName != "") {
+                    Stream myStream = ofd_RZ_sel2.OpenFile();
+                    byte[] fileBytes = new byte[myStream.Length];
+                    myStream.Read(fileBytes, 0, fileBytes.Length);
+                    path = "/RZimages/" + FrmLogin.member.mobile + str2 + ".jpg";
+                    isok = service1.UpdateFile(fileBytes, path) || isok;
+                }
+                if (ofd_RZ_sel3.FileName != null && ofd_RZ_sel3.FileName != "") {
+                    Stream myStream = ofd_RZ_sel3.OpenFile();
+                    byte[] fileBytes = new byte[myStream.Length];
+                    myStream.Read(fileBytes, 0, fileBytes.Length);
+                    path = "/RZimages/" + FrmLogin.member.mobile + str3 + ".jpg";
+                    isok = service1.UpdateFile(fileBytes, path) || isok;
+                }
+                if (ofd_RZ_sel4.FileName != null && ofd_RZ_sel4.FileName != "") {
+                    Stream myStream = ofd_RZ_sel4.OpenFile();
+                    byte[] fileBytes = new byte[myStream.Length];
+                    myStream.Read(fileBytes, 0, fileBytes.Length);
+                    path = "/RZimages/" + FrmLogin.member.mobile + str4 + ".jpg";
+                    isok = service1.UpdateFile(fileBytes, path) || isok;
+                }
+            } catch (Exception) {
             }
 
             if (isok) {
