@@ -157,7 +157,7 @@ namespace LogisticsSystem.Common
                 if (p == null || !p.CanWrite || v == DBNull.Value) continue;
                 Type t = Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType;
                 if (t == typeof(string))
-                    p.SetValue(model, v is DateTime ? ((DateTime)v).ToString() : v.ToString(), null);
+                    p.SetValue(model, v.ToString(), null);
                 else if (t == typeof(bool))
                     p.SetValue(model, Convert.ToInt64(v) != 0, null);
                 else

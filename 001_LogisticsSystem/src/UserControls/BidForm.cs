@@ -160,7 +160,6 @@ namespace LogisticsSystem.UserControls
 
 		private void timer1_Tick1(object sender, EventArgs e)
 		{
-			string tmphour = "";
 			// Once the simulated clock reaches the deadline the timer stops and lb_date shows the
 			// closed text that the click handler compares against, so the two strings must stay
 			// identical.
@@ -179,7 +178,6 @@ namespace LogisticsSystem.UserControls
 			// step past the deadline.
 			TimeSpan ts = ts1.Subtract(ts2).Duration();
 			string dateDiff = ts.Days + "天" + ts.Hours + "小时" + ts.Minutes + "分钟" + ts.Seconds + "秒";
-			tmphour = dateDiff;
 			this.lb_date.Text = dateDiff;
 		}
 

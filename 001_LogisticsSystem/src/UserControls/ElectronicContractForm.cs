@@ -517,8 +517,7 @@ namespace LogisticsSystem.UserControls
             BLL.pridetia_shipping bll_shipping = new BLL.pridetia_shipping();
             Model.pridetia_shipping shippingModel = bll_shipping.GetModelByOrderID(shipping.OrderId,mycon);
             string userTake = "";
-            long userId = FrmLogin.member.userid;
-            if (userId.ToString() == shipping.ConsingneeUserId.ToString())
+            if (FrmLogin.member.userid == shipping.ConsingneeUserId)
             {
                 userTake = "车主";
                 if (shippingModel.IsPriceBackTruck != 0)
@@ -530,8 +529,7 @@ namespace LogisticsSystem.UserControls
                     return;
                 }
             }
-            long userId1 = FrmLogin.member.userid;
-            if (userId1.ToString() == shipping.ShipperUserId.ToString())
+            if (FrmLogin.member.userid == shipping.ShipperUserId)
             {
                 userTake = "货主";
                 if (shippingModel.IsPriceBackShipment != 0)
@@ -629,7 +627,6 @@ namespace LogisticsSystem.UserControls
                 MessageBox.Show("消费记录添加失败！", "远帆软件—物流指南", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
-            Common.SendMassage sm = new SendMassage();
             Model.pridetia_message wlzn = new Model.pridetia_message();
             wlzn.Title = "合同";
             wlzn.Style = "交易";

@@ -323,7 +323,6 @@ namespace LogisticsSystem.UserControls
 
 		private void btn_enter_MouseClick(object sender, MouseEventArgs e)
 		{
-			new Model.pridetia_member_wallet();
 			MySqlConnection mySqlConnection = new MySqlConnection(PubConstant.ConnectionString);
 			BLL.pridetia_member_wallet pridetia_member_wallet = new BLL.pridetia_member_wallet();
 			if (wo.goodsID == 0)

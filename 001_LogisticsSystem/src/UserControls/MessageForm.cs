@@ -42,10 +42,7 @@ namespace LogisticsSystem.UserControls
             this.timer_message.Enabled = false;
             for (int i = 0; i <= base.Height; i++)
             {
-                Point srceenLocation = base.Location;
-                Point point2 = new Point(srceenLocation.X, base.Location.Y + i);
-                base.PointToScreen(point2);
-                base.Location = point2;
+                base.Location = new Point(base.Location.X, base.Location.Y + i);
             }
             base.Close();
         }
@@ -59,8 +56,7 @@ namespace LogisticsSystem.UserControls
             int num = 1;
             foreach (Model.pridetia_message message in messages)
             {
-                string text = this.tb_content.Text;
-                this.tb_content.Text = string.Concat(new object[] { text, num, ". 您有一条", message.Style, "消息:手机号为", message.Fromuser, "的用户", message.Content, ". ", message.Addtime, "\r\n" });
+                this.tb_content.Text = string.Concat(new object[] { this.tb_content.Text, num, ". 您有一条", message.Style, "消息:手机号为", message.Fromuser, "的用户", message.Content, ". ", message.Addtime, "\r\n" });
                 num++;
             }
         }

@@ -110,8 +110,7 @@ namespace LogisticsSystem.UserControls
         public void setPlace()
         {
             // Binding a copy leaves the shared MainForms.dtArea untouched by this combo box.
-            DataTable dt = MainForms.dtArea.Copy();
-            DataTable dt3 = dt.Copy();
+            DataTable dt3 = MainForms.dtArea.Copy();
             cb_company_place1.DataSource = dt3;
             cb_company_place1.ValueMember = "areaid";
             cb_company_place1.DisplayMember = "areaname";
