@@ -194,7 +194,7 @@ namespace LogisticsSystem
 					{
 						rng.GetBytes(randomBytes);
 					}
-					RegisteForm.phoneCode = string.Concat((int)(BitConverter.ToUInt32(randomBytes, 0) % 900000) + 100000);
+					RegisteForm.phoneCode = (BitConverter.ToUInt32(randomBytes, 0) % 900000 + 100000) + "";
 					new SendMassage().sMessage(RegisteForm.phoneCode, this.tb_telPhone.Text.Trim());
 				}
 			}
@@ -231,7 +231,7 @@ namespace LogisticsSystem
 					wallet.userid = bl.getuserID(member.mobile);
 					if (bll.Add(wallet))
 					{
-						bl.Addwx(int.Parse(wallet.userid.ToString()), member.groupid);
+						bl.Addwx(wallet.userid, member.groupid);
 						RandomAwardForm form = new RandomAwardForm();
 						form.ShowDialog();
 						FrmLogin.member.mobile = member.mobile;
@@ -349,12 +349,12 @@ namespace LogisticsSystem
 			WLmodel.regid = 0;
 			WLmodel.sms = 0;
 			WLmodel.credit = 0;
-			WLmodel.money = new decimal(0);
-			WLmodel.locking = new decimal(0);
+			WLmodel.money = 0m;
+			WLmodel.locking = 0m;
 			WLmodel.bank = "";
 			WLmodel.account = "";
 			WLmodel.regip = "";
-			DateTime time = DateTime.Parse(new BLL.pridetia_truck().getDate().ToString());
+			DateTime time = new BLL.pridetia_truck().getDate();
 			WLmodel.regtime = time.ToString();
 			WLmodel.loginip = "";
 			WLmodel.logintimes = 1;

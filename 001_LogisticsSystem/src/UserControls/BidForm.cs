@@ -36,7 +36,7 @@ namespace LogisticsSystem.UserControls
 			ts1 = new TimeSpan(BidForm.goodsEnddate.Ticks);
 			// The countdown starts from the server's clock, not the local machine's, so a wrong PC
 			// clock does not shift it.
-			nowdate = DateTime.Parse(new BLL.pridetia_truck().getDate().ToString());
+			nowdate = new BLL.pridetia_truck().getDate();
 		}
 
 		private void pic_applyTrad_MouseClick(object sender, MouseEventArgs e)
@@ -96,7 +96,7 @@ namespace LogisticsSystem.UserControls
 				}
 				// The deadline is checked again with a fresh server time because the countdown
 				// label only approximates it.
-				model.CreatedTime = DateTime.Parse(new BLL.pridetia_truck().getDate().ToString());
+				model.CreatedTime = new BLL.pridetia_truck().getDate();
 				if (model.CreatedTime > BidForm.goodsEnddate)
 				{
 					MessageBox.Show("已超过竞价截至时间！", "示例公司—物流指南", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);

@@ -149,7 +149,7 @@ namespace LogisticsSystem.UserControls
             BLL.pridetia_finance_pay paybll = new BLL.pridetia_finance_pay();
             Model.pridetia_finance_pay payModel = new Model.pridetia_finance_pay();
             payModel.Paytime = dates;
-            payModel.Fee = new decimal(300);
+            payModel.Fee = 300m;
             payModel.MemberId = int.Parse(FrmLogin.member.userid.ToString());
             payModel.Currency = "钱包余额";
             payModel.Title = "购买VIP";

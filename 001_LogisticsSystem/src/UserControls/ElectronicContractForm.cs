@@ -186,7 +186,7 @@ namespace LogisticsSystem.UserControls
             {
                 lb_EcArgeement.Visible = true;
                 checkBox1.Visible = true;
-                DateTime mint = DateTime.Parse(new BLL.pridetia_truck().getDate().ToString());
+                DateTime mint = new BLL.pridetia_truck().getDate();
                 dtp_ArriveTranTime.MinDate = mint;
                 cb_danwei.SelectedIndex = 0;
             }

@@ -51,7 +51,7 @@ namespace LogisticsSystem
                 {
                     rng.GetBytes(randomBytes);
                 }
-                phoneCode = string.Concat((int)(BitConverter.ToUInt32(randomBytes, 0) % 900000) + 100000);
+                phoneCode = (BitConverter.ToUInt32(randomBytes, 0) % 900000 + 100000) + "";
                 new SendMassage().sMessage(phoneCode, phone);
             }
         }

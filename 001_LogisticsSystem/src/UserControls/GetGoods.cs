@@ -85,32 +85,32 @@ namespace LogisticsSystem.UserControls
 
         private void pic_select_MouseEnter(object sender, EventArgs e)
         {
-            pic_select.Image = (System.Drawing.Image)Properties.Resources.query_blue;
+            pic_select.Image = Properties.Resources.query_blue;
         }
 
         private void pic_select_MouseLeave(object sender, EventArgs e)
         {
-            pic_select.Image = (System.Drawing.Image)Properties.Resources.query;
+            pic_select.Image = Properties.Resources.query;
         }
 
         private void pic_up_MouseEnter(object sender, EventArgs e)
         {
-            pic_up.Image = (System.Drawing.Image)Properties.Resources.up_page1;
+            pic_up.Image = Properties.Resources.up_page1;
         }
 
         private void pic_up_MouseLeave(object sender, EventArgs e)
         {
-            pic_up.Image = (System.Drawing.Image)Properties.Resources.up_page;
+            pic_up.Image = Properties.Resources.up_page;
         }
 
         private void pic_down_MouseEnter(object sender, EventArgs e)
         {
-            pic_down.Image = (System.Drawing.Image)Properties.Resources.down_page2;
+            pic_down.Image = Properties.Resources.down_page2;
         }
 
         private void pic_down_MouseLeave(object sender, EventArgs e)
         {
-            pic_down.Image = (System.Drawing.Image)Properties.Resources.down_page;
+            pic_down.Image = Properties.Resources.down_page;
         }
 
         private void tb_goodsNumber_MouseClick(object sender, MouseEventArgs e)

@@ -599,7 +599,7 @@ namespace LogisticsSystem.UserControls
 			pridetia_truck.caritemid = modelByUserid.itemid;
 			pridetia_truck.startplace = spid;
 			pridetia_truck.endplace = epid;
-			DateTime dateTime = DateTime.Parse(new BLL.pridetia_truck().getDate().ToString());
+			DateTime dateTime = new BLL.pridetia_truck().getDate();
 			pridetia_truck.addtime = dateTime.ToString();
 			pridetia_truck.StartProvinceId = spid;
 			pridetia_truck.StartCityId = scid;

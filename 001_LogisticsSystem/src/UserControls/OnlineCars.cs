@@ -222,7 +222,7 @@ namespace LogisticsSystem.UserControls
             if (carlistView.SelectedItems != null)
             {
                 // The plate shown as the item text is passed to OnlineCarInfo as the key.
-                new OnlineCarInfo(carlistView.FocusedItem.Text.ToString().ToString(),1).ShowDialog();
+                new OnlineCarInfo(carlistView.FocusedItem.Text,1).ShowDialog();
             }
         }
 

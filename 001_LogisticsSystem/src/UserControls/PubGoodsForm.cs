@@ -519,7 +519,7 @@ namespace LogisticsSystem.UserControls
             // The timestamp comes from getDate, not the local clock. The offer's end date is
             // always four days after it, for example added on the 1st and ending on the 5th at the
             // same time.
-            DateTime dt1 = DateTime.Parse(new BLL.pridetia_truck().getDate().ToString());
+            DateTime dt1 = new BLL.pridetia_truck().getDate();
             model.adddate =(dt1).ToString();
             model.enddate = dt1.AddDays(4).ToString();
             // startplace and endplace hold the city-level id. For provinces at indexes 2 to 5,

@@ -796,7 +796,7 @@ namespace LogisticsSystem.UserControls
             wt.startplace = int.Parse(this.cb_car_StartPlace2.SelectedValue.ToString());
             wt.endplace = int.Parse(this.cb_car_EndPlace2.SelectedValue.ToString());
             wt.introduce = this.tb_carDescription.Text.Trim();
-            DateTime newtime = DateTime.Parse((new BLL.pridetia_truck()).getDate().ToString());
+            DateTime newtime = (new BLL.pridetia_truck()).getDate();
             wt.addtime = newtime.ToString();
 
             wt.StartProvinceId = int.Parse(this.cb_car_StartPlace1.SelectedValue.ToString());

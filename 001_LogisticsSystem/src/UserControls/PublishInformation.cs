@@ -61,7 +61,7 @@ namespace LogisticsSystem.UserControls
             goodmodel.receiverName = tb_shrName.Text.Trim();
             goodmodel.receiverPhone = tb_shrPhone.Text.Trim();
             goodmodel.receiverAddress = tb_shrAddress.Text.Trim();
-            DateTime dt = DateTime.Parse(new BLL.pridetia_truck().getDate().ToString());
+            DateTime dt = new BLL.pridetia_truck().getDate();
             goodmodel.adddate = dt.ToString();
             goodmodel.enddate = dt.AddDays(4).ToString();
             goodmodel.startplace = int.Parse(cb_goods_StartPlace2.SelectedValue.ToString());
@@ -357,7 +357,7 @@ namespace LogisticsSystem.UserControls
             Model.pridetia_truck_info model = new Model.pridetia_truck_info();
             model.typeid = int.Parse(cb_add_carType.SelectedValue.ToString());
             model.introduce = tb_add_carDesc.Text.Trim();
-            DateTime dt = DateTime.Parse(new BLL.pridetia_truck().getDate().ToString());
+            DateTime dt = new BLL.pridetia_truck().getDate();
             model.addtime = dt.ToString();
             model.adddate = model.addtime;
             model.sizeid = int.Parse(cb_add_carSize.SelectedValue.ToString());

@@ -946,7 +946,7 @@ namespace LogisticsSystem.UserControls {
             record.ip = "";
             record.status = 0;
 
-            record.adddate = DateTime.Parse((new pridetia_truck()).getDate().ToString());
+            record.adddate = (new pridetia_truck()).getDate();
 
             return record;
         }
@@ -1097,7 +1097,7 @@ namespace LogisticsSystem.UserControls {
 
         private void carlistView_MouseClick(object sender, MouseEventArgs e) {
             if (carlistView.SelectedItems != null) {
-                new OnlineCarInfo(carlistView.FocusedItem.Text.ToString(),2).ShowDialog();
+                new OnlineCarInfo(carlistView.FocusedItem.Text,2).ShowDialog();
             }
         }
 
