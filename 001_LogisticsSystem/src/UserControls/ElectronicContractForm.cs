@@ -761,14 +761,14 @@ namespace LogisticsSystem.UserControls
             safeModel.TranNumber = shipping.Id.ToString();
             safeModel.ShipperName = lb_goods_name.Text;
             safeModel.ShipperPhone = lb_goods_phone.Text;
-            string ss = "SELECT pridetia_goods.goodsName, pridetia_truck.NumberId, ";//物品名称，车牌号
-            ss += " pridetia_goods.StartProvinceId,pridetia_goods.StartCityId,pridetia_goods.StartDistrictId, ";
-            ss += " pridetia_goods.EndProvinceId,  pridetia_goods.EndCityId,  pridetia_goods.EndDistrictId "; //省，市，区
-            ss += "      FROM pridetia_order";
-            ss += " LEFT JOIN pridetia_goods ON pridetia_order.goodsID = pridetia_goods.itemid ";
-            ss += " LEFT JOIN pridetia_truck ON pridetia_order.truckID = pridetia_truck.itemid ";
-            ss += " WHERE pridetia_order.itemid = " + shipping.OrderId;
-            System.Data.DataSet ds = new BLL.pridetia_goods().GetList3(ss);
+            string sql = "SELECT pridetia_goods.goodsName, pridetia_truck.NumberId, ";//物品名称，车牌号
+            sql += " pridetia_goods.StartProvinceId,pridetia_goods.StartCityId,pridetia_goods.StartDistrictId, ";
+            sql += " pridetia_goods.EndProvinceId,  pridetia_goods.EndCityId,  pridetia_goods.EndDistrictId "; //省，市，区
+            sql += "      FROM pridetia_order";
+            sql += " LEFT JOIN pridetia_goods ON pridetia_order.goodsID = pridetia_goods.itemid ";
+            sql += " LEFT JOIN pridetia_truck ON pridetia_order.truckID = pridetia_truck.itemid ";
+            sql += " WHERE pridetia_order.itemid = " + shipping.OrderId;
+            System.Data.DataSet ds = new BLL.pridetia_goods().GetList3(sql);
             if (ds != null && ds.Tables[0].Rows.Count > 0)
             {
                 System.Data.DataRow shippingRow = ds.Tables[0].Rows[0];

@@ -518,8 +518,8 @@ namespace LogisticsSystem.UserControls
 			if (FrmLogin.member.groupid != 6)
 			{
 				BLL.pridetia_order pridetia_order = new BLL.pridetia_order();
-				int obj = int.Parse(cb_carsList.SelectedValue.ToString());
-				if (pridetia_order.Exists3(obj, mycon))
+				int truckId = int.Parse(cb_carsList.SelectedValue.ToString());
+				if (pridetia_order.Exists3(truckId, mycon))
 				{
 					result = true;
 				}

@@ -710,14 +710,14 @@ namespace LogisticsSystem.UserControls
                 // In view 3, cells 0 to 6 follow the column order built in selectMyCJgoods: name,
                 // mobile, price, my price, date, status and end date. Changing that order changes
                 // what MyJoinGoodsForm receives.
-                string id = dgv_myJJgoods.SelectedRows[0].Cells[0].Value.ToString();
-                string lx = dgv_myJJgoods.SelectedRows[0].Cells[1].Value.ToString();
-                string des = dgv_myJJgoods.SelectedRows[0].Cells[2].Value.ToString();
-                string name = dgv_myJJgoods.SelectedRows[0].Cells[3].Value.ToString();
-                string mobile = dgv_myJJgoods.SelectedRows[0].Cells[4].Value.ToString();
-                string jjjg = dgv_myJJgoods.SelectedRows[0].Cells[5].Value.ToString();
-                string wjjg = dgv_myJJgoods.SelectedRows[0].Cells[6].Value.ToString();
-                MyJoinGoodsForm goodsInfo = new MyJoinGoodsForm(id, lx, des, name, mobile, jjjg, wjjg);
+                string truename = dgv_myJJgoods.SelectedRows[0].Cells[0].Value.ToString();
+                string mobile = dgv_myJJgoods.SelectedRows[0].Cells[1].Value.ToString();
+                string hightprice = dgv_myJJgoods.SelectedRows[0].Cells[2].Value.ToString();
+                string myprice = dgv_myJJgoods.SelectedRows[0].Cells[3].Value.ToString();
+                string date = dgv_myJJgoods.SelectedRows[0].Cells[4].Value.ToString();
+                string status = dgv_myJJgoods.SelectedRows[0].Cells[5].Value.ToString();
+                string enddate = dgv_myJJgoods.SelectedRows[0].Cells[6].Value.ToString();
+                MyJoinGoodsForm goodsInfo = new MyJoinGoodsForm(truename, mobile, hightprice, myprice, date, status, enddate);
                 goodsInfo.ShowDialog();
             }
         }

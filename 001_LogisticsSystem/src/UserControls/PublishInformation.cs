@@ -117,11 +117,11 @@ namespace LogisticsSystem.UserControls
                     goodstream.Read(imgByte, 0, imgByte.Length);
                 }
 
-                Service1SoapClient a = new Service1SoapClient();
-                string aa = "/goodsimages/" + FrmLogin.member.mobile + "_" + type + "_" + num + "_" + goodname + ".jpg";
+                Service1SoapClient client = new Service1SoapClient();
+                string path = "/goodsimages/" + FrmLogin.member.mobile + "_" + type + "_" + num + "_" + goodname + ".jpg";
                 try
                 {
-                    if (a.UpdateFile(imgByte, aa))
+                    if (client.UpdateFile(imgByte, path))
                     {
                         f = true;
                     }
@@ -265,10 +265,10 @@ namespace LogisticsSystem.UserControls
         {
             if (checkAddcar())
             {
-                Model.pridetia_truck_info t = gettruck();
-                BLL.pridetia_truck_info a = new BLL.pridetia_truck_info();
-                Model.pridetia_truck_info tt = a.GetModel2(t.trucknumber);
-                if (tt != null)
+                Model.pridetia_truck_info truck = gettruck();
+                BLL.pridetia_truck_info bll = new BLL.pridetia_truck_info();
+                Model.pridetia_truck_info existing = bll.GetModel2(truck.trucknumber);
+                if (existing != null)
                 {
                     MessageBox.Show("该车辆已经存在！", "东亨科技—物流指南", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
@@ -282,17 +282,17 @@ namespace LogisticsSystem.UserControls
                         goodstream.Read(imgByte, 0, imgByte.Length);
                     }
 
-                    Service1SoapClient aa = new Service1SoapClient();
-                    string aaa = "/carsimages/" + FrmLogin.member.mobile + "_" + t.trucknumber + ".jpg";
+                    Service1SoapClient client = new Service1SoapClient();
+                    string path = "/carsimages/" + FrmLogin.member.mobile + "_" + truck.trucknumber + ".jpg";
                     try
                     {
-                        aa.UpdateFile(imgByte, aaa);
+                        client.UpdateFile(imgByte, path);
                     }
                     catch (Exception)
                     {
                     }
                 }
-                if (a.Add(t))
+                if (bll.Add(truck))
                 {
                     MessageBox.Show("车辆添加成功,现在去发布一条车源，让更多的货主找到你吧！","东亨科技—物流指南",MessageBoxButtons.OK,MessageBoxIcon.Information);
                     cb_add_startPlace.SelectedIndex = 0;

@@ -223,28 +223,28 @@ namespace LogisticsSystem.UserControls {
             //设置认证信息为已提交认证
             pridetia_validate pridetia_validate = new pridetia_validate();
                 {
-                    Model.pridetia_validate pridetia_ = pridetia_validate.GetModel2(int.Parse(FrmLogin.member.userid.ToString()));
-                    if (pridetia_ == null) {
+                    Model.pridetia_validate validate = pridetia_validate.GetModel2(int.Parse(FrmLogin.member.userid.ToString()));
+                    if (validate == null) {
                         return;
                     }
-                    tb_RZ_txt1.Text = pridetia_.username;
-                    tb_RZ_txt2.Text = pridetia_.identitycard;
+                    tb_RZ_txt1.Text = validate.username;
+                    tb_RZ_txt2.Text = validate.identitycard;
                     if (FrmLogin.member.groupid == 5) {
-                        tb_RZ_txt3.Text = pridetia_.carnum;
+                        tb_RZ_txt3.Text = validate.carnum;
                     } else {
-                        tb_RZ_txt3.Text = pridetia_.businessnum;
+                        tb_RZ_txt3.Text = validate.businessnum;
                     }
-                    tb_RZ_compName.Text = pridetia_.companyname;
+                    tb_RZ_compName.Text = validate.companyname;
 
-                    pic_RZ_img1.ImageLocation = pridetia_.thumb1;
-                    if (pridetia_.type == "车主") {
-                        pic_RZ_img2.ImageLocation = pridetia_.thumb3;
-                        pic_RZ_img3.ImageLocation = pridetia_.thumb2;
+                    pic_RZ_img1.ImageLocation = validate.thumb1;
+                    if (validate.type == "车主") {
+                        pic_RZ_img2.ImageLocation = validate.thumb3;
+                        pic_RZ_img3.ImageLocation = validate.thumb2;
                     } else {
-                        pic_RZ_img2.ImageLocation = pridetia_.thumb2;
-                        pic_RZ_img3.ImageLocation = pridetia_.thumb3;
+                        pic_RZ_img2.ImageLocation = validate.thumb2;
+                        pic_RZ_img3.ImageLocation = validate.thumb3;
                     }
-                    pic_RZ_img4.ImageLocation = pridetia_.thumb4;
+                    pic_RZ_img4.ImageLocation = validate.thumb4;
 
                     bt_RZ.Enabled = false;
                     bt_RZ.Text = "正在审核";
