@@ -24,7 +24,7 @@ namespace LogisticsSystem.Tests
         {
             var main = new MainForms("", new MySqlConnection(PubConstant.ConnectionString));
             Ui.Run(() => main.Show());
-            Ui.Get<Timer>(main, "timer_gg").Enabled = false;   // the ad rotation (job 13) is not under test here
+            Ui.Get<Timer>(main, "timer_gg").Enabled = false;   // the ad rotation is not under test here
             return main;
         }
 
@@ -81,7 +81,7 @@ namespace LogisticsSystem.Tests
             Assert.Equal(new[] { Route, Route }, Column(grid, "路线"));
             Assert.Contains(Column(grid, "货源描述"), d => d.EndsWith("】水泥, 整车,  整车急发"));
 
-            int added = Goods(shipper, "木材", w);       // job 16: the 10 s timer puts a new listing on top
+            int added = Goods(shipper, "木材", w);       // the 10 s timer puts a new listing on top
             Ui.Click(page, "timer_dataScoll_Tick", EventArgs.Empty);
             Assert.Equal(added.ToString(), grid.Rows[0].Cells[0].Value.ToString());
             Assert.Contains("木材", Column(grid, "货源描述")[0]);
