@@ -1,5 +1,5 @@
 -- 物流信息平台数据库结构（MariaDB 10.11 / MySQL），由 .ci/setup 载入新建的数据库
--- 列名与 002_Model 实体一致；界面拼写的列名照原样保留（如 pridetia_shipping.ConsingneeUserId）
+-- 列名与 Model 实体一致；界面拼写的列名照原样保留（如 pridetia_shipping.ConsingneeUserId）
 
 SET NAMES utf8mb4;
 
