@@ -86,6 +86,20 @@ namespace LogisticsSystem.Tests
             Assert.Equal(added.ToString(), grid.Rows[0].Cells[0].Value.ToString());
             Assert.Contains("木材", Column(grid, "货源描述")[0]);
             Assert.Equal(3, grid.Rows.Count);
+
+            // A later page keeps the first page's baseline; a page past the end still takes a new listing.
+            decimal w2 = Weight();
+            for (int i = 0; i < 51; i++) Goods(shipper, "煤炭", w2);
+            Db.Scalar("UPDATE pridetia_goods SET adddate = NOW() - INTERVAL 1 DAY + INTERVAL itemid SECOND WHERE goodsWeight=@w", new MySqlParameter("@w", w2));
+            weight.Text = w2.ToString();
+            Ui.Run(() => Ui.Click(page, "pic_search_MouseClick"));
+            Ui.Run(() => Ui.Click(page, "pic_down_MouseClick"));
+            Ui.Click(page, "timer_dataScoll_Tick", EventArgs.Empty);
+            Assert.Equal(1, grid.Rows.Count);
+            Assert.Equal(new[] { "当前已是尾页,或没查询到任何数据!" }, Ui.Run(() => Ui.Click(page, "pic_down_MouseClick")));
+            added = Goods(shipper, "煤炭", w2);
+            Ui.Click(page, "timer_dataScoll_Tick", EventArgs.Empty);
+            Assert.Equal(added.ToString(), grid.Rows[0].Cells[0].Value.ToString());
         }
 
         [Fact]

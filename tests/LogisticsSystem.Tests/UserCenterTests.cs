@@ -127,7 +127,7 @@ namespace LogisticsSystem.Tests
         public void WalletShowsBalancesCardsAndWithdrawals()
         {
             int userid = InsuranceTests.LogIn(500);
-            Db.Scalar("UPDATE pridetia_member_wallet SET freezeAmount=20, guaranteeAmount=30, cashout=150 WHERE userid=" + userid);
+            Db.Scalar("UPDATE pridetia_member_wallet SET freezeAmount=20, guaranteeAmount=30, cashout=150, clickNum=7, extensionIncome=40 WHERE userid=" + userid);
             string c1 = Card(), c2 = Card();
             AddCard(userid, c1);
             AddCard(userid, c2);
@@ -140,6 +140,10 @@ namespace LogisticsSystem.Tests
             Assert.Equal("150", Ui.Get<TextBox>(page, "tb_wallet_tx").Text);
             Assert.Equal(new[] { c1, c2 }, Ui.Get<ComboBox>(page, "cb_wallet_bankCard").Items.Cast<object>().Select(o => o.ToString()));
             Assert.Equal(2, Ui.Get<DataGridView>(page, "dgv_TXRecords").Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+
+            UserCenter.lb_reflushMoney.Text = Guid.NewGuid().ToString();   // the refresh signal shows the same figures
+            Assert.Equal("550", Ui.Get<TextBox>(page, "tb_wallet_totalAmount").Text);
+            Assert.Equal("150", Ui.Get<TextBox>(page, "tb_wallet_tx").Text);
         }
 
         [Fact]

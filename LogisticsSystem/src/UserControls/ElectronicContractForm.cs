@@ -21,7 +21,7 @@ namespace LogisticsSystem.UserControls
 			//disable=0x08000000
 			try {
 			if(enabled) SetWindowLong( c.Handle, GWL_STYLE, ~WS_DISABLED & GetWindowLong(c.Handle, GWL_STYLE)); 
-			else SetWindowLong(c.Handle, GWL_STYLE, WS_DISABLED + GetWindowLong(c.Handle, GWL_STYLE));
+			else SetWindowLong(c.Handle, GWL_STYLE, WS_DISABLED | GetWindowLong(c.Handle, GWL_STYLE));
 			} catch (DllNotFoundException) { c.Enabled = enabled; } // 无 user32.dll（Mono）
 		}
         public const int WS_DISABLED=0x08000000; 

@@ -336,10 +336,10 @@ namespace LogisticsSystem.UserControls
                 {
                     DataRow drnew = dtResult.NewRow();
                     drnew["id"] = dr["itemid"];
-                    // The first row of the page seeds maxCount, and the timer later treats any
-                    // itemid above it as new. On any page but the first, this row is not the
-                    // newest listing, so the baseline is lower than the true maximum.
-                    if (count == 0)
+                    // The first row of the first page seeds maxCount, and the timer later treats
+                    // any itemid above it as new. Later pages keep that baseline, as their first
+                    // row is not the newest listing.
+                    if (count == 0 && pagenum == 0)
                         maxCount = int.Parse(dr["itemid"].ToString());
                     count++;
                     DateTime adddate = DateTime.Parse(dr["addtime"].ToString());
@@ -534,9 +534,9 @@ namespace LogisticsSystem.UserControls
                 {
                     DataRow drnew = dtResult.NewRow();
                     drnew["id"] = dr["itemid"];
-                    // Seeds the new-listing baseline from the first row of this page, the same way
-                    // as in selectCars; the timer compares fresh itemids against it.
-                    if (count == 0)
+                    // Seeds the new-listing baseline from the first row of the first page, the same
+                    // way as in selectCars; the timer compares fresh itemids against it.
+                    if (count == 0 && pagenum == 0)
                         maxCount = int.Parse(dr["itemid"].ToString());
                     count++;
                     DateTime adddate = DateTime.Parse(dr["adddate"].ToString());
@@ -1157,10 +1157,9 @@ namespace LogisticsSystem.UserControls
                     maxCount = int.Parse(result[0]);
                     DataRow dr = this.dtResult.NewRow();
                     // Copies as many fields as the grid has columns, which is three: id, route and
-                    // description, taken from result[0] to result[2]. It reads Rows[0], so it
-                    // needs at least one row already shown. That holds because maxCount only
-                    // becomes positive after a page with rows has loaded.
-                    for (int i = 0; i < this.dgv_cars_googs.Rows[0].Cells.Count; i++)
+                    // description, taken from result[0] to result[2]. It counts the table's
+                    // columns, so it also works when the page shown is empty.
+                    for (int i = 0; i < this.dtResult.Columns.Count; i++)
                     {
                         dr[i] = result[i].ToString();
                     }

@@ -470,6 +470,10 @@ namespace LogisticsSystem.UserControls
 			}
 			else
 			{
+				if (wo.TruckPrice > 0m)
+				{
+					pridetia_member_wallet.payGuaranteeMoney(FrmLogin.member.userid, -wo.TruckPrice, mySqlConnection); // 退回已扣的保证金
+				}
 				if (mySqlConnection.State == ConnectionState.Open)
 				{
 					mySqlConnection.Close();

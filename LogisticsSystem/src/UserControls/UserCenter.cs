@@ -400,9 +400,9 @@ namespace LogisticsSystem.UserControls {
                tb_wallet_freezeAmount.Text = mwallet.freezeAmount.ToString();
                tb_wallet_guaranteeAmount.Text = mwallet.guaranteeAmount.ToString();
                tb_wallet_extensionIncome.Text = mwallet.extensionIncome.ToString();
-               tb_wallet_tx.Text = mwallet.clickNum.ToString();
+               tb_wallet_tx.Text = mwallet.cashout.ToString();
                tb_wallet_integral.Text = mwallet.integral.ToString();
-               tb_wallet_totalAmount.Text = (mwallet.balance + mwallet.freezeAmount + mwallet.guaranteeAmount+mwallet.extensionIncome).ToString();
+               tb_wallet_totalAmount.Text = (mwallet.balance + mwallet.freezeAmount + mwallet.guaranteeAmount).ToString();
            }
        }
 
